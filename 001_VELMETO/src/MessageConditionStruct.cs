@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using FDT100;
-using DTGUtils;
 
 namespace VELMETO
 {

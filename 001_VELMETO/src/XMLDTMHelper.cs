@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using System.Xml;
 using System.Xml.Serialization;
-using Jigfdt;
-using DTGSVItemManager;
 
 
 namespace VELMETO

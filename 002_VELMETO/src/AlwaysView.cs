@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Threading;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace VELMETO
 {
@@ -92,7 +92,7 @@ namespace VELMETO
         /// <summary>
         /// Culture changed event for PHANTOM Views 
         /// </summary>
-        public event EventHandler<CultureArgs> CultureChangedEventHandler;
+        public event EventHandler<CustomEventArgs> CultureChangedEventHandler;
 
         /// <summary>
         /// Reload event for PHANTOM View
@@ -2518,15 +2518,6 @@ namespace VELMETO
             }
         }
 
-        private void CultureChanged(object sender, CultureArgs e)
-        {
-            if (CultureChangedEventHandler != null)
-            {
-                // The listener gets fresh arguments, not the received ones, so the country code
-                // from the sender is not passed on.
-                CultureChangedEventHandler(this, new CultureArgs());
-            }
-        }
         /// <summary>
         /// Register Applet items which are used to notify the FDT for the View.
         /// </summary>
@@ -2905,7 +2896,7 @@ namespace VELMETO
             {
                 // Icons, images and strings in this class all come from the same named resource
                 // file.
-                return _ResourseServer.GetIconFromFile(resourceId, "ABB DTM AW630 DP-Resources");
+                return _ResourseServer.GetIconFromFile(resourceId, Constants.ResourceNameSpace);
             }
             return null;
         }
@@ -2918,7 +2909,7 @@ namespace VELMETO
         {
             if (_ResourseServer != null)
             {
-                return _ResourseServer.GetImageFromFile(resourceId, "ABB DTM AW630 DP-Resources");
+                return _ResourseServer.GetImageFromFile(resourceId, Constants.ResourceNameSpace);
             }
             return null;
         }
@@ -2929,7 +2920,7 @@ namespace VELMETO
         /// <returns></returns>
         private string LoadResString(string strResourceName)
         {
-            return _ResourseServer.GetStringFromFile(strResourceName, "ABB DTM AW630 DP-Resources");
+            return _ResourseServer.GetStringFromFile(strResourceName, Constants.ResourceNameSpace);
         }
         #endregion
         #endregion "Private Methods"
@@ -2938,13 +2929,13 @@ namespace VELMETO
 
         Object IAlwaysView.LoadResIcon(string resourceid)
         {
-            Object obj= _ResourseServer.GetIconFromFile(resourceid, "ABB DTM AW630 DP-Resources");
+            Object obj= _ResourseServer.GetIconFromFile(resourceid, Constants.ResourceNameSpace);
             return obj;
         }
 
         Object IAlwaysView.LoadResImage(string resourceid)
         {
-            return _ResourseServer.GetImageFromFile(resourceid, "ABB DTM AW630 DP-Resources");
+            return _ResourseServer.GetImageFromFile(resourceid, Constants.ResourceNameSpace);
         }
         String IAlwaysView.LoadResString(string strResourcename)
         {
@@ -3026,11 +3017,11 @@ namespace VELMETO
         {
             add
             {
-                this.CultureChangedEventHandler += this.CultureChanged;
+                this.CultureChangedEventHandler += value;
             }
             remove
             {
-                this.CultureChangedEventHandler -= this.CultureChanged;
+                this.CultureChangedEventHandler -= value;
             }
         }
         #endregion

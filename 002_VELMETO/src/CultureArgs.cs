@@ -2,18 +2,18 @@ using System;
 
 namespace VELMETO
 {
-    public class CultureArgs : EventArgs
+    public class CultureArgs : CustomEventArgs
     {
         private int intCountrycode;
 
-        public CultureArgs(int contyCode)
+        public CultureArgs(int contyCode) : base(contyCode)
         {
             intCountrycode = contyCode;
         }
         /// <summary>
         /// Parameterless constructor leaves the country code at the int default of zero.
         /// </summary>
-        public CultureArgs()
+        public CultureArgs() : base(0)
         {
         }
 

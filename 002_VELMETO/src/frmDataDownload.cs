@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Resources;
-using Telerik.WinControls;
-using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using System.Globalization;
 using DRAVEVIO.DTM500.Library;
 
-using VELMETO.Controls;
 
 namespace VELMETO
 {

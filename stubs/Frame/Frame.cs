@@ -1,0 +1,144 @@
+// Stand-in for the FDT frame application that hosts the DTM. It loads the DTM (the DTM object
+// and its start-always view), shows the DTM's functions enabled by the connection state, opens a
+// function's view in a window, and offers the frame's own settings and calls.
+// "Frame.exe <function>" opens that function's view at once.
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Jigfdt.Fdt100;
+
+namespace Frame
+{
+    public class FrameForm : Form
+    {
+        private readonly Dtm _dtm;
+        private readonly FlowLayoutPanel _functions = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 70 };
+        private readonly ListView _items = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true };
+        private readonly ListBox _log = new ListBox { Dock = DockStyle.Bottom, Height = 110 };
+        private readonly TextBox _tag = new TextBox { Width = 150 };
+        private readonly TextBox _descriptor = new TextBox { Width = 150 };
+        private readonly ComboBox _language = new ComboBox { Width = 80, DropDownStyle = ComboBoxStyle.DropDownList };
+
+        public FrameForm(string baseDir)
+        {
+            Text = "FDT frame";
+            Size = new Size(900, 650);
+            _dtm = new Dtm(Path.Combine(baseDir, "analyzer.txt"), Path.Combine(baseDir, "dataset.txt"));
+            var alwaysView = new VELMETO.AlwaysView();
+            _dtm.StartAlwaysView = alwaysView;
+            ((IDTMStartAlwaysCallback)alwaysView).Initialize(_dtm);
+            _dtm.Items.fncRegisterView(alwaysView);
+            _dtm.Items.MenusChanged += (s, e) => ShowFunctions();
+            _dtm.ItemListChanged += (s, type) => Log("OnItemListChanged(" + type + ")");
+
+            var settings = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
+            _language.Items.AddRange(new object[] { "1033 en-US", "1031 de-DE" });
+            _language.SelectedIndex = 0;
+            settings.Controls.AddRange(new Control[]
+            {
+                new Label { Text = "Tag", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, _tag, Button("Set tag", () => _dtm.TagName = _tag.Text),
+                new Label { Text = "Descriptor", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, _descriptor, Button("Set descriptor", () => _dtm.Descriptor = _descriptor.Text),
+                _language, Button("Set language", () => _dtm.CountryCode = int.Parse(_language.Text.Split(' ')[0])),
+            });
+            _items.Columns.Add("Item", 300);
+            _items.Columns.Add("Value (source)", 250);
+            _items.Columns.Add("Device (shadow)", 250);
+            Controls.Add(_items);
+            Controls.Add(_log);
+            Controls.Add(settings);
+            Controls.Add(_functions);
+            ShowFunctions();
+            var timer = new Timer { Interval = 500 };
+            timer.Tick += (s, e) => ShowItems();
+            timer.Start();
+        }
+
+        private Button Button(string text, Action action)
+        {
+            var button = new Button { Text = text, AutoSize = true };
+            button.Click += (s, e) => { action(); ShowItems(); };
+            return button;
+        }
+
+        private void Log(string line)
+        {
+            _log.Items.Add(line);
+            _log.TopIndex = _log.Items.Count - 1;
+        }
+
+        private void ShowFunctions()
+        {
+            _functions.Controls.Clear();
+            foreach (var menu in _dtm.Items.Menus)
+            {
+                var name = menu.Name;
+                var button = Button(name, () => Run(name));
+                button.Enabled = menu.Enabled;
+                _functions.Controls.Add(button);
+            }
+        }
+
+        private void ShowItems()
+        {
+            var names = _dtm.Items.DeviceParameters.Concat(new[] { "&&private&&Connect", "&&private_PM&&TagName", "&&private_PM&&Descriptor", "&&private&&CountryCode", "OUT_SCALE_HIGH_LIMIT", "OUT_SCALE_HIGH_LIMIT_DOUBLE" }).ToList();
+            if (_items.Items.Count != names.Count)
+            {
+                _items.Items.Clear();
+                foreach (var name in names) _items.Items.Add(new ListViewItem(new[] { name, "", "" }));
+            }
+            for (int i = 0; i < names.Count; i++)
+            {
+                _items.Items[i].SubItems[1].Text = _dtm.Items.GetValue(names[i]);
+                _items.Items[i].SubItems[2].Text = _dtm.Items.GetValue(names[i], true);
+            }
+        }
+
+        /// <summary>Carries out one of the DTM's functions: a frame call, or the function's view.</summary>
+        public void Run(string function)
+        {
+            switch (function)
+            {
+                case "Connect": _dtm.Connect(); break;
+                case "Disconnect": _dtm.Disconnect(); break;
+                case "LoadFromDevice": Log("LoadFromDevice: " + _dtm.LoadFromDevice()); break;
+                case "SaveToDevice": Log("SaveToDevice: " + _dtm.SaveToDevice()); break;
+                case "LoadFromDataBase": Log("LoadFromDataBase: " + _dtm.LoadFromDatabase()); break;
+                case "SaveToDataBase": Log("SaveToDataBase: " + _dtm.SaveToDatabase()); break;
+                default: OpenView(function); break;
+            }
+        }
+
+        private void OpenView(string function)
+        {
+            var typeName = (string)_dtm.MenuData(function)?["FunctionName"];
+            var type = typeName == null ? null : typeof(VELMETO.AlwaysView).Assembly.GetType(typeName);
+            if (type == null)
+            {
+                Log(function + ": the DTM has no view for this function");
+                return;
+            }
+            var view = (Control)Activator.CreateInstance(type);
+            var invokeId = Guid.NewGuid().ToString();
+            var window = new Form { Text = function, ClientSize = new Size(760, 650) };
+            view.Dock = DockStyle.Fill;
+            window.Controls.Add(view);
+            EventHandler<string> close = (s, id) => { if (id == invokeId) window.Close(); };
+            _dtm.CloseRequested += close;
+            window.FormClosed += (s, e) => { _dtm.CloseRequested -= close; ((IDtmActiveXControl)view).PrepareToRelease(); };
+            window.Show(this);
+            if (!((IDtmActiveXControl)view).Init(invokeId, function, _dtm)) Log(function + ": Init failed");
+        }
+
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            var frame = new FrameForm(AppDomain.CurrentDomain.BaseDirectory);
+            if (args.Length > 0) frame.Shown += (s, e) => frame.Run(args[0]);
+            Application.Run(frame);
+        }
+    }
+}

@@ -89,6 +89,9 @@ namespace Frame
                 _items.Items.Clear();
                 foreach (var name in names) _items.Items.Add(new ListViewItem(new[] { name, "", "" }));
             }
+            if (!_tag.Focused) _tag.Text = _dtm.TagName;
+            if (!_descriptor.Focused) _descriptor.Text = _dtm.Descriptor;
+            Text = "FDT frame - " + ((IResource)_dtm.StartAlwaysView)?.GetTextFromResource("OBSERVE_VALUE_MONITOR");
             for (int i = 0; i < names.Count; i++)
             {
                 _items.Items[i].SubItems[1].Text = _dtm.Items.GetValue(names[i]);

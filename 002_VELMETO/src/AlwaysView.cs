@@ -675,7 +675,7 @@ namespace VELMETO
                 // TAG and DESCRIPTOR stay registered alongside their frame counterparts.
                 // NotifyChanged relies on all four for the mirroring, and GetItemByName returns
                 // null for any of them that failed.
-                if (_SVItems.Register(DataTypeId.TEXT, "TAG", false,
+                if (_SVItems.Register(DataTypeId.STRING, "TAG", false,
                                   DTGSVItemType.SourceOnly) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register Tag name for DTM");
@@ -1554,8 +1554,8 @@ namespace VELMETO
             try
             {
 
-                // Room for 49 alarm entries. Only raised alarms are written, packed from index 0.
-                StatusInfo = new StatusInformation[49];
+                // Room for 53 alarm entries. Only raised alarms are written, packed from index 0.
+                StatusInfo = new StatusInformation[53];
                 var count = 0;
 
                 _arrs_statusInfo = StatusInfo;
@@ -1751,9 +1751,7 @@ namespace VELMETO
                         _SVItems.UnRegister(_SVItems.GetItemByName("CONTROL_TEMPERATURE"));
                     }
                 }
-                // The return value reflects how the last item was obtained, not only whether both
-                // ranges held.
-                return registered;
+                return true;
             }
             catch (NullReferenceException ex)
             {
@@ -2214,6 +2212,7 @@ namespace VELMETO
         /// <param name="Registered"></param>
         private void GetOnlineDiagnosis(DataTypeId enmDataTypeId, string svdObject, ref bool Status, ref int Count, bool Identify, bool Registered)
         {
+            Registered = _SVItems.GetItemByName(svdObject) != null;
             if (!Registered)
             {
                 // Registration failure skips the item with no entry and no failure. Only items
@@ -2231,7 +2230,7 @@ namespace VELMETO
                     {
 
                         double valueShadow;
-                        var valueSource = Convert.ToDouble(_SVItems.GetItemCurrentValue(svdObject), _CurrentFrameCulture);
+                        var valueSource = Convert.ToDouble(_SVItems.GetItemCurrentValue(svdObject, false), _CurrentFrameCulture);
                         valueShadow = Convert.ToDouble(_SVItems.GetItemCurrentValue(svdObject, true), _CurrentFrameCulture);
                         // Numbers are compared with a tolerance of 0.00001, so float rounding
                         // between source and shadow is not reported. For example, 1.000001 and 1.0
@@ -2257,7 +2256,7 @@ namespace VELMETO
                 case DataTypeId.STRING:
                     {
 
-                        var valueSource = Convert.ToString(_SVItems.GetItemCurrentValue(svdObject), _CurrentFrameCulture);
+                        var valueSource = Convert.ToString(_SVItems.GetItemCurrentValue(svdObject, false), _CurrentFrameCulture);
                         var valueShadow = Convert.ToString(_SVItems.GetItemCurrentValue(svdObject, true), _CurrentFrameCulture);
                         // Ordinal comparison after trimming whitespace. Case differences count as
                         // a mismatch.
@@ -2310,7 +2309,7 @@ namespace VELMETO
 
 
             }
-            // Every caller passes false, so each item is released after comparison.
+            // Only an item registered here is released after comparison.
             if (!Registered)
             {
                 _SVItems.UnRegister(_SVItems.GetItemByName(svdObject));

@@ -21,15 +21,20 @@ namespace Frame
         private readonly TextBox _tag = new TextBox { Width = 150 };
         private readonly TextBox _descriptor = new TextBox { Width = 150 };
         private readonly ComboBox _language = new ComboBox { Width = 80, DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly ListView _results = new ListView { Dock = DockStyle.Right, Width = 380, View = View.Details, HeaderStyle = ColumnHeaderStyle.None };
+        private readonly IDTMStartAlwaysCallback _always;
+        private DatasetItem[] _dataset = new DatasetItem[0];
+        private SingleDataAccessType _datasetType;
 
         public FrameForm(string baseDir)
         {
             Text = "FDT frame";
-            Size = new Size(900, 650);
+            Size = new Size(1240, 700);
             _dtm = new Dtm(Path.Combine(baseDir, "analyzer.txt"), Path.Combine(baseDir, "dataset.txt"));
             var alwaysView = new VELMETO.AlwaysView();
             _dtm.StartAlwaysView = alwaysView;
-            ((IDTMStartAlwaysCallback)alwaysView).Initialize(_dtm);
+            _always = alwaysView;
+            _always.Initialize(_dtm);
             _dtm.Items.fncRegisterView(alwaysView);
             _dtm.Items.MenusChanged += (s, e) => ShowFunctions();
             _dtm.ItemListChanged += (s, type) => Log("OnItemListChanged(" + type + ")");
@@ -43,11 +48,26 @@ namespace Frame
                 new Label { Text = "Descriptor", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, _descriptor, Button("Set descriptor", () => _dtm.Descriptor = _descriptor.Text),
                 _language, Button("Set language", () => _dtm.CountryCode = int.Parse(_language.Text.Split(' ')[0])),
             });
+            // The frame's data set and device status calls; the results list shows what each returns.
+            var calls = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
+            calls.Controls.AddRange(new Control[]
+            {
+                Button("Verify", () => ShowResult("VerifyDataset", _always.VerifyDataset())),
+                Button("Verify+update", () => { var info = new StatusInformation[0]; ShowResult("VerifyDatasetandUpdateforSingleDataAccess(" + _datasetType + ")", _always.VerifyDatasetandUpdateforSingleDataAccess(ref _dataset, ref info, _datasetType), info); }),
+                Button("Compare online", () => { var flag = DatasetComparisonStatusFlag.Passed; var info = new StatusInformation[0]; ShowResult("CompareOnlineDiagnosisDataset", _always.CompareOnlineDiagnosisDataset(ref flag, ref info), info, flag); }),
+                Button("Fetch for comparison", () => { var set = new DatasetItem[0]; ShowResult("FetchDatasetforDiagnosisComparison", _always.FetchDatasetforDiagnosisComparison(ref set), set); }),
+                Button("Fetch online", () => Fetch(SingleDataAccessType.OnlineValue)),
+                Button("Fetch manual", () => Fetch(SingleDataAccessType.ManualAdjustment)),
+                Button("Device status", () => { var flag = DeviceStatusFlag.InfoFlagPassed; var info = new StatusInformation[0]; ShowResult("GetOnlineDeviceStatus", _always.GetOnlineDeviceStatus(ref flag, ref info), info, flag); }),
+            });
+            _results.Columns.Add("Result", 700);
             _items.Columns.Add("Item", 300);
             _items.Columns.Add("Value (source)", 250);
             _items.Columns.Add("Device (shadow)", 250);
             Controls.Add(_items);
+            Controls.Add(_results);
             Controls.Add(_log);
+            Controls.Add(calls);
             Controls.Add(settings);
             Controls.Add(_functions);
             ShowFunctions();
@@ -67,6 +87,25 @@ namespace Frame
         {
             _log.Items.Add(line);
             _log.TopIndex = _log.Items.Count - 1;
+        }
+
+        /// <summary>Logs a call's result and lists its flag and its status lines or data set.</summary>
+        private void ShowResult(string call, bool result, System.Collections.IEnumerable lines = null, object flag = null)
+        {
+            Log(call + ": " + result + (flag == null ? "" : ", " + flag));
+            _results.Items.Clear();
+            _results.Items.Add(call + ": " + result + (flag == null ? "" : ", " + flag));
+            foreach (var line in lines ?? new object[0])
+            {
+                if (line is StatusInformation info && info.name != null) _results.Items.Add(info.index + " " + info.name + ": " + info.description);
+                if (line is DatasetItem item && item.Parameter != null) _results.Items.Add(item.Parameter + " = " + item.Value);
+            }
+        }
+
+        private void Fetch(SingleDataAccessType type)
+        {
+            _datasetType = type;
+            ShowResult("FetchDatasetforSingleDataAccess(" + type + ")", _always.FetchDatasetforSingleDataAccess(ref _dataset, type), _dataset);
         }
 
         private void ShowFunctions()

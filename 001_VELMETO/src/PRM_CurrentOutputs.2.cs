@@ -1,13 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.Layouts;
-using Telerik.WinControls.Themes;
-using Telerik.WinControls.UI;
-using Telerik.WinControls.Enumerations;
 using System.Drawing.Drawing2D;
-using Telerik.WinControls;
 
 namespace VELMETO
 {

@@ -2725,7 +2725,7 @@ namespace VELMETO
         int IContextHelp.ContextHelpID
         {
             get {
-                return (int)Constants.ContextHelpPageID.PARAMETERIZE;
+                return (int)Constants.PARAMETERIZE_HELP_INDEX;
                 }
         }
         #endregion

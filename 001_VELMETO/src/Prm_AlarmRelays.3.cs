@@ -1,4 +1,4 @@
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -52,7 +52,7 @@ namespace VELMETO
             this.txtHysteresisD.RegisterStatusText = false;
             this.txtHysteresisD.RegisterStatusUnit = false;
             this.txtHysteresisD.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtHysteresisD.SetIcon = ABB.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
+            this.txtHysteresisD.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
             this.txtHysteresisD.SetPrecision = ((byte)(2));
             this.txtHysteresisD.ShowIcon = true;
             this.txtHysteresisD.Size = new System.Drawing.Size(304, 20);
@@ -102,7 +102,7 @@ namespace VELMETO
             this.txtTripD.RegisterStatusText = false;
             this.txtTripD.RegisterStatusUnit = false;
             this.txtTripD.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtTripD.SetIcon = ABB.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
+            this.txtTripD.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
             this.txtTripD.SetPrecision = ((byte)(2));
             this.txtTripD.ShowIcon = true;
             this.txtTripD.Size = new System.Drawing.Size(304, 20);
@@ -152,7 +152,7 @@ namespace VELMETO
             this.txtAlarmTagD.RegisterStatusText = false;
             this.txtAlarmTagD.RegisterStatusUnit = false;
             this.txtAlarmTagD.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtAlarmTagD.SetIcon = ABB.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
+            this.txtAlarmTagD.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
             this.txtAlarmTagD.SetPrecision = ((byte)(0));
             this.txtAlarmTagD.ShowIcon = true;
             this.txtAlarmTagD.Size = new System.Drawing.Size(320, 20);
@@ -204,7 +204,7 @@ namespace VELMETO
             this.cboAlarmTypeD.SelectedIndex = -1;
             this.cboAlarmTypeD.SelectedItem = null;
             this.cboAlarmTypeD.SelectedValue = null;
-            this.cboAlarmTypeD.SetIcon = ABB.DTM500.Library.ComboParameterIcon.SETICON_OFFLINE;
+            this.cboAlarmTypeD.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.SETICON_OFFLINE;
             this.cboAlarmTypeD.ShowIcon = true;
             this.cboAlarmTypeD.Size = new System.Drawing.Size(319, 21);
             this.cboAlarmTypeD.Sorted = false;
@@ -252,7 +252,7 @@ namespace VELMETO
             this.cboAlarmSourceD.SelectedIndex = -1;
             this.cboAlarmSourceD.SelectedItem = null;
             this.cboAlarmSourceD.SelectedValue = null;
-            this.cboAlarmSourceD.SetIcon = ABB.DTM500.Library.ComboParameterIcon.SETICON_OFFLINE;
+            this.cboAlarmSourceD.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.SETICON_OFFLINE;
             this.cboAlarmSourceD.ShowIcon = true;
             this.cboAlarmSourceD.Size = new System.Drawing.Size(319, 21);
             this.cboAlarmSourceD.Sorted = false;
@@ -292,7 +292,7 @@ namespace VELMETO
             this.chkLogEnableE.Name = "chkLogEnableE";
             this.chkLogEnableE.ObjectNameCheck = "ALARM_RELAY_5_LOG";
             this.chkLogEnableE.RegisterStatus = false;
-            this.chkLogEnableE.SetIcon = ABB.DTM500.Library.ChkParameterIcon.SETICON_OFFLINE;
+            this.chkLogEnableE.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.SETICON_OFFLINE;
             this.chkLogEnableE.ShowIcon = true;
             this.chkLogEnableE.Size = new System.Drawing.Size(104, 17);
             this.chkLogEnableE.TabIndex = 38;
@@ -312,7 +312,7 @@ namespace VELMETO
             this.chkFailSafeE.Name = "chkFailSafeE";
             this.chkFailSafeE.ObjectNameCheck = "ALARM_RELAY_5_FAIL";
             this.chkFailSafeE.RegisterStatus = false;
-            this.chkFailSafeE.SetIcon = ABB.DTM500.Library.ChkParameterIcon.SETICON_OFFLINE;
+            this.chkFailSafeE.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.SETICON_OFFLINE;
             this.chkFailSafeE.ShowIcon = true;
             this.chkFailSafeE.Size = new System.Drawing.Size(97, 17);
             this.chkFailSafeE.TabIndex = 39;
@@ -352,7 +352,7 @@ namespace VELMETO
             this.txtTimeHysteresisE.RegisterStatusText = false;
             this.txtTimeHysteresisE.RegisterStatusUnit = false;
             this.txtTimeHysteresisE.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtTimeHysteresisE.SetIcon = ABB.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
+            this.txtTimeHysteresisE.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
             this.txtTimeHysteresisE.SetPrecision = ((byte)(0));
             this.txtTimeHysteresisE.ShowIcon = true;
             this.txtTimeHysteresisE.Size = new System.Drawing.Size(304, 20);
@@ -402,7 +402,7 @@ namespace VELMETO
             this.txtHysteresisE.RegisterStatusText = false;
             this.txtHysteresisE.RegisterStatusUnit = false;
             this.txtHysteresisE.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtHysteresisE.SetIcon = ABB.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
+            this.txtHysteresisE.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
             this.txtHysteresisE.SetPrecision = ((byte)(2));
             this.txtHysteresisE.ShowIcon = true;
             this.txtHysteresisE.Size = new System.Drawing.Size(304, 20);
@@ -452,7 +452,7 @@ namespace VELMETO
             this.txtTripE.RegisterStatusText = false;
             this.txtTripE.RegisterStatusUnit = false;
             this.txtTripE.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtTripE.SetIcon = ABB.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
+            this.txtTripE.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
             this.txtTripE.SetPrecision = ((byte)(2));
             this.txtTripE.ShowIcon = true;
             this.txtTripE.Size = new System.Drawing.Size(304, 20);
@@ -502,7 +502,7 @@ namespace VELMETO
             this.txtAlarmTagE.RegisterStatusText = false;
             this.txtAlarmTagE.RegisterStatusUnit = false;
             this.txtAlarmTagE.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtAlarmTagE.SetIcon = ABB.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
+            this.txtAlarmTagE.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.SETICON_OFFLINE;
             this.txtAlarmTagE.SetPrecision = ((byte)(0));
             this.txtAlarmTagE.ShowIcon = true;
             this.txtAlarmTagE.Size = new System.Drawing.Size(320, 20);
@@ -554,7 +554,7 @@ namespace VELMETO
             this.cboAlarmTypeE.SelectedIndex = -1;
             this.cboAlarmTypeE.SelectedItem = null;
             this.cboAlarmTypeE.SelectedValue = null;
-            this.cboAlarmTypeE.SetIcon = ABB.DTM500.Library.ComboParameterIcon.SETICON_OFFLINE;
+            this.cboAlarmTypeE.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.SETICON_OFFLINE;
             this.cboAlarmTypeE.ShowIcon = true;
             this.cboAlarmTypeE.Size = new System.Drawing.Size(319, 21);
             this.cboAlarmTypeE.Sorted = false;
@@ -602,7 +602,7 @@ namespace VELMETO
             this.cboAlarmSourceE.SelectedIndex = -1;
             this.cboAlarmSourceE.SelectedItem = null;
             this.cboAlarmSourceE.SelectedValue = null;
-            this.cboAlarmSourceE.SetIcon = ABB.DTM500.Library.ComboParameterIcon.SETICON_OFFLINE;
+            this.cboAlarmSourceE.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.SETICON_OFFLINE;
             this.cboAlarmSourceE.ShowIcon = true;
             this.cboAlarmSourceE.Size = new System.Drawing.Size(319, 21);
             this.cboAlarmSourceE.Sorted = false;

@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using Elneto.DRAVEVIO.PAInterfaces;
-using Elneto.DRAVEVIO.Mantra;
-using Elneto.DRAVEVIO.ABBDNAV600Product;
 
 namespace VELMETO
 {

@@ -1,19 +1,13 @@
 using System;
 using System.Windows.Forms;
 using System.Resources;
-using ABB.DTM.Library;
-using ABB.DTM.Library.Messaging;
-using DTMUtilities.StateManager;
-using ABB.DTM.Library.FDTConnect;
-using Jigfdt;
-using ABB.DTM500.CommonUI.Debug;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 namespace VELMETO
 {
     /// <summary>
     /// Current Output User control
     /// </summary>
-    public sealed partial class Prm_CurrentOutputs : UserControl, ABB.DTM500.Library.IView, ABB.DTM500.Library.IResource
+    public sealed partial class Prm_CurrentOutputs : UserControl, DRAVEVIO.DTM500.Library.IView, DRAVEVIO.DTM500.Library.IResource
     {
         private void InitializeComponentPart2()
         {
@@ -50,7 +44,7 @@ namespace VELMETO
                                                       this.txtOutputTypeLow3.RegisterStatusText = false;
                                                       this.txtOutputTypeLow3.RegisterStatusUnit = false;
            ((DTGIntermediateTextBox)this.txtOutputTypeLow3).ScrollBars = System.Windows.Forms.ScrollBars.None;
-           ((DTGIntermediateTextBox)this.txtOutputTypeLow3).SetIcon = ABB.DTM500.Library.ParameterIcon.Param_Write;
+           ((DTGIntermediateTextBox)this.txtOutputTypeLow3).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Param_Write;
            ((DTGIntermediateTextBox)this.txtOutputTypeLow3).SetPrecision = System.Convert.ToByte(2);
            ((DTGIntermediateTextBox)this.txtOutputTypeLow3).ShowIcon = true;
            ((DTGIntermediateTextBox)this.txtOutputTypeLow3).Size = new System.Drawing.Size(273, 20);
@@ -100,7 +94,7 @@ namespace VELMETO
                                                       this.txtOutputTypeHigh3.RegisterStatusText = false;
                                                       this.txtOutputTypeHigh3.RegisterStatusUnit = false;
            ((DTGIntermediateTextBox)this.txtOutputTypeHigh3).ScrollBars = System.Windows.Forms.ScrollBars.None;
-           ((DTGIntermediateTextBox)this.txtOutputTypeHigh3).SetIcon = ABB.DTM500.Library.ParameterIcon.Param_Write;
+           ((DTGIntermediateTextBox)this.txtOutputTypeHigh3).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Param_Write;
            ((DTGIntermediateTextBox)this.txtOutputTypeHigh3).SetPrecision = System.Convert.ToByte(2);
            ((DTGIntermediateTextBox)this.txtOutputTypeHigh3).ShowIcon = true;
            ((DTGIntermediateTextBox)this.txtOutputTypeHigh3).Size = new System.Drawing.Size(273, 20);
@@ -150,7 +144,7 @@ namespace VELMETO
                                                       this.txtOutputRangeLow3.RegisterStatusText = false;
                                                       this.txtOutputRangeLow3.RegisterStatusUnit = false;
            ((DTGIntermediateTextBox)this.txtOutputRangeLow3).ScrollBars = System.Windows.Forms.ScrollBars.None;
-           ((DTGIntermediateTextBox)this.txtOutputRangeLow3).SetIcon = ABB.DTM500.Library.ParameterIcon.Param_Write;
+           ((DTGIntermediateTextBox)this.txtOutputRangeLow3).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Param_Write;
            ((DTGIntermediateTextBox)this.txtOutputRangeLow3).SetPrecision = System.Convert.ToByte(2);
            ((DTGIntermediateTextBox)this.txtOutputRangeLow3).ShowIcon = true;
            ((DTGIntermediateTextBox)this.txtOutputRangeLow3).Size = new System.Drawing.Size(362, 20);
@@ -200,7 +194,7 @@ namespace VELMETO
                                                       this.txtOutputRangeHigh3.RegisterStatusText = false;
                                                       this.txtOutputRangeHigh3.RegisterStatusUnit = false;
            ((DTGIntermediateTextBox)this.txtOutputRangeHigh3).ScrollBars = System.Windows.Forms.ScrollBars.None;
-           ((DTGIntermediateTextBox)this.txtOutputRangeHigh3).SetIcon = ABB.DTM500.Library.ParameterIcon.Param_Write;
+           ((DTGIntermediateTextBox)this.txtOutputRangeHigh3).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Param_Write;
            ((DTGIntermediateTextBox)this.txtOutputRangeHigh3).SetPrecision = System.Convert.ToByte(2);
            ((DTGIntermediateTextBox)this.txtOutputRangeHigh3).ShowIcon = true;
            ((DTGIntermediateTextBox)this.txtOutputRangeHigh3).Size = new System.Drawing.Size(362, 20);
@@ -252,7 +246,7 @@ namespace VELMETO
            ((DTGIntermediateComboBox)this.cboOutputSource3).SelectedIndex = -1;
            ((DTGIntermediateComboBox)this.cboOutputSource3).SelectedItem = null;
            ((DTGIntermediateComboBox)this.cboOutputSource3).SelectedValue = null;
-           ((DTGIntermediateComboBox)this.cboOutputSource3).SetIcon = ABB.DTM500.Library.ComboParameterIcon.Param_Write;
+           ((DTGIntermediateComboBox)this.cboOutputSource3).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Param_Write;
            ((DTGIntermediateComboBox)this.cboOutputSource3).ShowIcon = true;
            ((DTGIntermediateComboBox)this.cboOutputSource3).Size = new System.Drawing.Size(362, 21);
            ((DTGIntermediateComboBox)this.cboOutputSource3).Sorted = false;
@@ -319,7 +313,7 @@ namespace VELMETO
                                                       this.txtDefaultOutput2.RegisterStatusText = false;
                                                       this.txtDefaultOutput2.RegisterStatusUnit = false;
            ((DTGIntermediateTextBox)this.txtDefaultOutput2).ScrollBars = System.Windows.Forms.ScrollBars.None;
-           ((DTGIntermediateTextBox)this.txtDefaultOutput2).SetIcon = ABB.DTM500.Library.ParameterIcon.Param_Write;
+           ((DTGIntermediateTextBox)this.txtDefaultOutput2).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Param_Write;
            ((DTGIntermediateTextBox)this.txtDefaultOutput2).SetPrecision = System.Convert.ToByte(2);
            ((DTGIntermediateTextBox)this.txtDefaultOutput2).ShowIcon = true;
            ((DTGIntermediateTextBox)this.txtDefaultOutput2).Size = new System.Drawing.Size(262, 20);
@@ -349,7 +343,7 @@ namespace VELMETO
            ((DTGIntermediateCheckBox)this.chkEnable2).Name = "chkEnable2";
                                                       this.chkEnable2.ObjectNameCheck = "CURRENT_OUTPUT_2_INDICATION";
                                                       this.chkEnable2.RegisterStatus = false;
-           ((DTGIntermediateCheckBox)this.chkEnable2).SetIcon = ABB.DTM500.Library.ChkParameterIcon.Param_Write;
+           ((DTGIntermediateCheckBox)this.chkEnable2).SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.Param_Write;
            ((DTGIntermediateCheckBox)this.chkEnable2).ShowIcon = true;
            ((DTGIntermediateCheckBox)this.chkEnable2).Size = new System.Drawing.Size(89, 17);
            ((DTGIntermediateCheckBox)this.chkEnable2).TabIndex = 14;
@@ -391,7 +385,7 @@ namespace VELMETO
            ((DTGIntermediateComboBox)this.cboCalibrationHold2).SelectedIndex = -1;
            ((DTGIntermediateComboBox)this.cboCalibrationHold2).SelectedItem = null;
            ((DTGIntermediateComboBox)this.cboCalibrationHold2).SelectedValue = null;
-           ((DTGIntermediateComboBox)this.cboCalibrationHold2).SetIcon = ABB.DTM500.Library.ComboParameterIcon.Param_Write;
+           ((DTGIntermediateComboBox)this.cboCalibrationHold2).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Param_Write;
            ((DTGIntermediateComboBox)this.cboCalibrationHold2).ShowIcon = true;
            ((DTGIntermediateComboBox)this.cboCalibrationHold2).Size = new System.Drawing.Size(362, 21);
            ((DTGIntermediateComboBox)this.cboCalibrationHold2).Sorted = false;
@@ -437,7 +431,7 @@ namespace VELMETO
                                                       this.txtOutputTypeLow2.RegisterStatusText = false;
                                                       this.txtOutputTypeLow2.RegisterStatusUnit = false;
            ((DTGIntermediateTextBox)this.txtOutputTypeLow2).ScrollBars = System.Windows.Forms.ScrollBars.None;
-           ((DTGIntermediateTextBox)this.txtOutputTypeLow2).SetIcon = ABB.DTM500.Library.ParameterIcon.Param_Write;
+           ((DTGIntermediateTextBox)this.txtOutputTypeLow2).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Param_Write;
            ((DTGIntermediateTextBox)this.txtOutputTypeLow2).SetPrecision = System.Convert.ToByte(2);
            ((DTGIntermediateTextBox)this.txtOutputTypeLow2).ShowIcon = true;
            ((DTGIntermediateTextBox)this.txtOutputTypeLow2).Size = new System.Drawing.Size(273, 20);
@@ -487,7 +481,7 @@ namespace VELMETO
                                                       this.txtOutputTypeHigh2.RegisterStatusText = false;
                                                       this.txtOutputTypeHigh2.RegisterStatusUnit = false;
            ((DTGIntermediateTextBox)this.txtOutputTypeHigh2).ScrollBars = System.Windows.Forms.ScrollBars.None;
-           ((DTGIntermediateTextBox)this.txtOutputTypeHigh2).SetIcon = ABB.DTM500.Library.ParameterIcon.Param_Write;
+           ((DTGIntermediateTextBox)this.txtOutputTypeHigh2).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Param_Write;
            ((DTGIntermediateTextBox)this.txtOutputTypeHigh2).SetPrecision = System.Convert.ToByte(2);
            ((DTGIntermediateTextBox)this.txtOutputTypeHigh2).ShowIcon = true;
            ((DTGIntermediateTextBox)this.txtOutputTypeHigh2).Size = new System.Drawing.Size(273, 20);
@@ -537,7 +531,7 @@ namespace VELMETO
                                                       this.txtOutputRangeLow2.RegisterStatusText = false;
                                                       this.txtOutputRangeLow2.RegisterStatusUnit = false;
            ((DTGIntermediateTextBox)this.txtOutputRangeLow2).ScrollBars = System.Windows.Forms.ScrollBars.None;
-           ((DTGIntermediateTextBox)this.txtOutputRangeLow2).SetIcon = ABB.DTM500.Library.ParameterIcon.Param_Write;
+           ((DTGIntermediateTextBox)this.txtOutputRangeLow2).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Param_Write;
            ((DTGIntermediateTextBox)this.txtOutputRangeLow2).SetPrecision = System.Convert.ToByte(2);
            ((DTGIntermediateTextBox)this.txtOutputRangeLow2).ShowIcon = true;
            ((DTGIntermediateTextBox)this.txtOutputRangeLow2).Size = new System.Drawing.Size(362, 20);
@@ -587,7 +581,7 @@ namespace VELMETO
                                                       this.txtOutputRangeHigh2.RegisterStatusText = false;
                                                       this.txtOutputRangeHigh2.RegisterStatusUnit = false;
            ((DTGIntermediateTextBox)this.txtOutputRangeHigh2).ScrollBars = System.Windows.Forms.ScrollBars.None;
-           ((DTGIntermediateTextBox)this.txtOutputRangeHigh2).SetIcon = ABB.DTM500.Library.ParameterIcon.Param_Write;
+           ((DTGIntermediateTextBox)this.txtOutputRangeHigh2).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Param_Write;
            ((DTGIntermediateTextBox)this.txtOutputRangeHigh2).SetPrecision = System.Convert.ToByte(2);
            ((DTGIntermediateTextBox)this.txtOutputRangeHigh2).ShowIcon = true;
            ((DTGIntermediateTextBox)this.txtOutputRangeHigh2).Size = new System.Drawing.Size(362, 20);

@@ -3,7 +3,7 @@ namespace VELMETO
     /// <summary>
     /// This form gives the interface for editing the Output Scaling.
     /// </summary>
-    public sealed partial class Prm_CurrentOutputs : System.Windows.Forms.UserControl, ABB.DTM500.Library.IView, ABB.DTM500.Library.IResource
+    public sealed partial class Prm_CurrentOutputs : System.Windows.Forms.UserControl, DRAVEVIO.DTM500.Library.IView, DRAVEVIO.DTM500.Library.IResource
     {
         /// <summary> 
         /// Required method for Designer support - do not modify 
@@ -60,7 +60,7 @@ namespace VELMETO
             this.cboOutputSource2.SelectedIndex = -1;
             this.cboOutputSource2.SelectedItem = null;
             this.cboOutputSource2.SelectedValue = null;
-            this.cboOutputSource2.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Locked;
+            this.cboOutputSource2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Locked;
             this.cboOutputSource2.ShowIcon = true;
             this.cboOutputSource2.Size = new System.Drawing.Size(362, 21);
             this.cboOutputSource2.Sorted = false;
@@ -136,7 +136,7 @@ namespace VELMETO
             this.txtDefaultOutput4.RegisterStatusText = false;
             this.txtDefaultOutput4.RegisterStatusUnit = false;
             this.txtDefaultOutput4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtDefaultOutput4.SetIcon = ABB.DTM500.Library.ParameterIcon.Locked;
+            this.txtDefaultOutput4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Locked;
             this.txtDefaultOutput4.SetPrecision = 2;
             this.txtDefaultOutput4.ShowIcon = true;
             this.txtDefaultOutput4.Size = new System.Drawing.Size(262, 20);
@@ -169,7 +169,7 @@ namespace VELMETO
             this.chkEnable4.Name = "chkEnable4";
             this.chkEnable4.ObjectNameCheck = "CURRENT_OUTPUT_4_INDICATION";
             this.chkEnable4.RegisterStatus = false;
-            this.chkEnable4.SetIcon = ABB.DTM500.Library.ChkParameterIcon.Locked;
+            this.chkEnable4.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.Locked;
             this.chkEnable4.ShowIcon = true;
             this.chkEnable4.Size = new System.Drawing.Size(89, 17);
             this.chkEnable4.TabIndex = 30;
@@ -214,7 +214,7 @@ namespace VELMETO
             this.cboCalibrationHold4.SelectedIndex = -1;
             this.cboCalibrationHold4.SelectedItem = null;
             this.cboCalibrationHold4.SelectedValue = null;
-            this.cboCalibrationHold4.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Locked;
+            this.cboCalibrationHold4.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Locked;
             this.cboCalibrationHold4.ShowIcon = true;
             this.cboCalibrationHold4.Size = new System.Drawing.Size(362, 21);
             this.cboCalibrationHold4.Sorted = false;
@@ -263,7 +263,7 @@ namespace VELMETO
             this.txtOutputTypeLow4.RegisterStatusText = false;
             this.txtOutputTypeLow4.RegisterStatusUnit = false;
             this.txtOutputTypeLow4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtOutputTypeLow4.SetIcon = ABB.DTM500.Library.ParameterIcon.Locked;
+            this.txtOutputTypeLow4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Locked;
             this.txtOutputTypeLow4.SetPrecision = 2;
             this.txtOutputTypeLow4.ShowIcon = true;
             this.txtOutputTypeLow4.Size = new System.Drawing.Size(273, 20);
@@ -316,7 +316,7 @@ namespace VELMETO
             this.txtOutputTypeHigh4.RegisterStatusText = false;
             this.txtOutputTypeHigh4.RegisterStatusUnit = false;
             this.txtOutputTypeHigh4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtOutputTypeHigh4.SetIcon = ABB.DTM500.Library.ParameterIcon.Locked;
+            this.txtOutputTypeHigh4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Locked;
             this.txtOutputTypeHigh4.SetPrecision = 2;
             this.txtOutputTypeHigh4.ShowIcon = true;
             this.txtOutputTypeHigh4.Size = new System.Drawing.Size(273, 20);
@@ -369,7 +369,7 @@ namespace VELMETO
             this.txtOutputRangeLow4.RegisterStatusText = false;
             this.txtOutputRangeLow4.RegisterStatusUnit = false;
             this.txtOutputRangeLow4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtOutputRangeLow4.SetIcon = ABB.DTM500.Library.ParameterIcon.Locked;
+            this.txtOutputRangeLow4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Locked;
             this.txtOutputRangeLow4.SetPrecision = 2;
             this.txtOutputRangeLow4.ShowIcon = true;
             this.txtOutputRangeLow4.Size = new System.Drawing.Size(362, 20);
@@ -422,7 +422,7 @@ namespace VELMETO
             this.txtOutputRangeHigh4.RegisterStatusText = false;
             this.txtOutputRangeHigh4.RegisterStatusUnit = false;
             this.txtOutputRangeHigh4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtOutputRangeHigh4.SetIcon = ABB.DTM500.Library.ParameterIcon.Locked;
+            this.txtOutputRangeHigh4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Locked;
             this.txtOutputRangeHigh4.SetPrecision = 2;
             this.txtOutputRangeHigh4.ShowIcon = true;
             this.txtOutputRangeHigh4.Size = new System.Drawing.Size(362, 20);
@@ -477,7 +477,7 @@ namespace VELMETO
             this.cboOutputSource4.SelectedIndex = -1;
             this.cboOutputSource4.SelectedItem = null;
             this.cboOutputSource4.SelectedValue = null;
-            this.cboOutputSource4.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Locked;
+            this.cboOutputSource4.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Locked;
             this.cboOutputSource4.ShowIcon = true;
             this.cboOutputSource4.Size = new System.Drawing.Size(362, 21);
             this.cboOutputSource4.Sorted = false;
@@ -553,7 +553,7 @@ namespace VELMETO
             this.txtDefaultOutput5.RegisterStatusText = false;
             this.txtDefaultOutput5.RegisterStatusUnit = false;
             this.txtDefaultOutput5.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtDefaultOutput5.SetIcon = ABB.DTM500.Library.ParameterIcon.Locked;
+            this.txtDefaultOutput5.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Locked;
             this.txtDefaultOutput5.SetPrecision = 2;
             this.txtDefaultOutput5.ShowIcon = true;
             this.txtDefaultOutput5.Size = new System.Drawing.Size(262, 20);
@@ -586,7 +586,7 @@ namespace VELMETO
             this.chkEnable5.Name = "chkEnable5";
             this.chkEnable5.ObjectNameCheck = "CURRENT_OUTPUT_5_INDICATION";
             this.chkEnable5.RegisterStatus = false;
-            this.chkEnable5.SetIcon = ABB.DTM500.Library.ChkParameterIcon.Locked;
+            this.chkEnable5.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.Locked;
             this.chkEnable5.ShowIcon = true;
             this.chkEnable5.Size = new System.Drawing.Size(89, 17);
             this.chkEnable5.TabIndex = 38;
@@ -631,7 +631,7 @@ namespace VELMETO
             this.cboCalibrationHold5.SelectedIndex = -1;
             this.cboCalibrationHold5.SelectedItem = null;
             this.cboCalibrationHold5.SelectedValue = null;
-            this.cboCalibrationHold5.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Locked;
+            this.cboCalibrationHold5.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Locked;
             this.cboCalibrationHold5.ShowIcon = true;
             this.cboCalibrationHold5.Size = new System.Drawing.Size(362, 21);
             this.cboCalibrationHold5.Sorted = false;

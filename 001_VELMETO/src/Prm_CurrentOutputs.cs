@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using DtgCtrlItemHandler;
 
-using DTM.Applets.Library;
 
 #endregion
 
@@ -176,12 +174,12 @@ namespace VELMETO
 
                     // A change in the stream count recomputes the object limits for all six source
                     // lists together.
-                    case ApplicationConstants.NO_STREAMS: //3.6.3.Support no-streams SVD to CB code
+                    case Constants.SVD_NO_STREAMS: //3.6.3.Support no-streams SVD to CB code
                         {
                             // Re-reads the current value instead of using the notified one.
                             // Convert.ToInt32 turns a null value into 0, which falls outside cases
                             // 1 to 6 in EnableCurrentOutputs.
-                            intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue(ApplicationConstants.NO_STREAMS), _AlwaysView.CurrentFrameCulture);
+                            intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue(Constants.SVD_NO_STREAMS), _AlwaysView.CurrentFrameCulture);
                             // When the notification arrives off the control's thread, the work is
                             // queued onto the thread that created the control. BeginInvoke returns
                             // at once, so the limits may be written after this method has already
@@ -205,14 +203,14 @@ namespace VELMETO
                     // Source change for output 1. The indication value is read too, so the
                     // indication field can be re-enabled if it was already set before the source
                     // was chosen.
-                    case ApplicationConstants.CURRENT_OUTPUT_1_SOUR:
+                    case Constants.SVD_CURRENT_OUTPUT_1_SOUR:
                         // With Convert.ToInt32, a null value counts as 0 and so reads as no source
                         // chosen.
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_1_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_1_SOUR), _AlwaysView.CurrentFrameCulture);
 
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_1_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_1_INDICATION), _AlwaysView.CurrentFrameCulture);
                         // Clearing the source also disables the indication field, even if an
                         // indication value is still stored.
                         if (intIndex == 0)
@@ -238,12 +236,12 @@ namespace VELMETO
                         break;
                     // Indication change for output 1. Both values are read again, because an
                     // indication alone cannot enable its field while no source is chosen.
-                    case ApplicationConstants.CURRENT_OUTPUT_1_INDICATION:
+                    case Constants.SVD_CURRENT_OUTPUT_1_INDICATION:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_1_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_1_INDICATION), _AlwaysView.CurrentFrameCulture);
 
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_1_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_1_SOUR), _AlwaysView.CurrentFrameCulture);
                         // Indication 0 disables the default-output field whatever the source is.
                         if (intIndex == 0)
                         {
@@ -264,11 +262,11 @@ namespace VELMETO
                         break;
 
                     // Same rules as output 1, applied to output 2's controls.
-                    case ApplicationConstants.CURRENT_OUTPUT_2_SOUR:
+                    case Constants.SVD_CURRENT_OUTPUT_2_SOUR:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_2_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_2_SOUR), _AlwaysView.CurrentFrameCulture);
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_2_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_2_INDICATION), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroup2(false);
@@ -289,12 +287,12 @@ namespace VELMETO
                         }
                         break;
                     // Same rules as output 1's indication, applied to output 2.
-                    case ApplicationConstants.CURRENT_OUTPUT_2_INDICATION:
+                    case Constants.SVD_CURRENT_OUTPUT_2_INDICATION:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_2_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_2_INDICATION), _AlwaysView.CurrentFrameCulture);
 
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_2_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_2_SOUR), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroupIndication2(false);
@@ -314,11 +312,11 @@ namespace VELMETO
                         break;
 
                     // Same rules as output 1, applied to output 3's controls.
-                    case ApplicationConstants.CURRENT_OUTPUT_3_SOUR:
+                    case Constants.SVD_CURRENT_OUTPUT_3_SOUR:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_3_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_3_SOUR), _AlwaysView.CurrentFrameCulture);
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_3_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_3_INDICATION), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroup3(false);
@@ -339,11 +337,11 @@ namespace VELMETO
                         }
                         break;
                     // Same rules as output 1's indication, applied to output 3.
-                    case ApplicationConstants.CURRENT_OUTPUT_3_INDICATION:
+                    case Constants.SVD_CURRENT_OUTPUT_3_INDICATION:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_3_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_3_INDICATION), _AlwaysView.CurrentFrameCulture);
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_3_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_3_SOUR), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroupIndication3(false);
@@ -363,11 +361,11 @@ namespace VELMETO
                         break;
 
                     // Same rules as output 1, applied to output 4's controls.
-                    case ApplicationConstants.CURRENT_OUTPUT_4_SOUR:
+                    case Constants.SVD_CURRENT_OUTPUT_4_SOUR:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_4_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_4_SOUR), _AlwaysView.CurrentFrameCulture);
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_4_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_4_INDICATION), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroup4(false);
@@ -388,11 +386,11 @@ namespace VELMETO
                         }
                         break;
                     // Same rules as output 1's indication, applied to output 4.
-                    case ApplicationConstants.CURRENT_OUTPUT_4_INDICATION:
+                    case Constants.SVD_CURRENT_OUTPUT_4_INDICATION:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_4_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_4_INDICATION), _AlwaysView.CurrentFrameCulture);
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_4_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_4_SOUR), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroupIndication4(false);
@@ -412,11 +410,11 @@ namespace VELMETO
                         break;
 
                     // Same rules as output 1, applied to output 5's controls.
-                    case ApplicationConstants.CURRENT_OUTPUT_5_SOUR:
+                    case Constants.SVD_CURRENT_OUTPUT_5_SOUR:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_5_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_5_SOUR), _AlwaysView.CurrentFrameCulture);
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_5_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_5_INDICATION), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroup5(false);
@@ -437,11 +435,11 @@ namespace VELMETO
                         }
                         break;
                     // Same rules as output 1's indication, applied to output 5.
-                    case ApplicationConstants.CURRENT_OUTPUT_5_INDICATION:
+                    case Constants.SVD_CURRENT_OUTPUT_5_INDICATION:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_5_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_5_INDICATION), _AlwaysView.CurrentFrameCulture);
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_5_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_5_SOUR), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroupIndication5(false);
@@ -461,11 +459,11 @@ namespace VELMETO
                         break;
 
                     // Same rules as output 1, applied to output 6's controls.
-                    case ApplicationConstants.CURRENT_OUTPUT_6_SOUR:
+                    case Constants.SVD_CURRENT_OUTPUT_6_SOUR:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_6_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_6_SOUR), _AlwaysView.CurrentFrameCulture);
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_6_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_6_INDICATION), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroup6(false);
@@ -487,11 +485,11 @@ namespace VELMETO
                         break;
 
                     // Same rules as output 1's indication, applied to output 6.
-                    case ApplicationConstants.CURRENT_OUTPUT_6_INDICATION:
+                    case Constants.SVD_CURRENT_OUTPUT_6_INDICATION:
                         intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_6_INDICATION), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_6_INDICATION), _AlwaysView.CurrentFrameCulture);
                         intTempIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue
-                            (ApplicationConstants.CURRENT_OUTPUT_6_SOUR), _AlwaysView.CurrentFrameCulture);
+                            (Constants.SVD_CURRENT_OUTPUT_6_SOUR), _AlwaysView.CurrentFrameCulture);
                         if (intIndex == 0)
                         {
                             EnableCurrentGroupIndication6(false);
@@ -540,120 +538,120 @@ namespace VELMETO
                 _DtgItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
                 ////Add all DTG items to the Collection.
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_1_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_1_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_1_SOUR");
                 }
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_1_INDICATION,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_1_INDICATION,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_1_INDICATION");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_2_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_2_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_2_SOUR");
                 }
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_2_INDICATION,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_2_INDICATION,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_2_INDICATION");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_3_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_3_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_3_SOUR");
                 }
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_3_INDICATION,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_3_INDICATION,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_3_INDICATION");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_4_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_4_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_4_SOUR");
                 }
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_4_INDICATION,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_4_INDICATION,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_4_INDICATION");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_5_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_5_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_5_SOUR");
                 }
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_5_INDICATION,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_5_INDICATION,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_5_INDICATION");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_6_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_6_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_6_SOUR");
                 }
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.CURRENT_OUTPUT_6_INDICATION,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_CURRENT_OUTPUT_6_INDICATION,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "SVD_CURRENT_OUTPUT_6_INDICATION");
                 }
                 //Object_Limits
-                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_1_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, Constants.OBJECTLIMIT_CURRENT_OUTPUT_1_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "OBJECTLIMIT_CURRENT_OUTPUT_1_SOUR");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_2_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, Constants.OBJECTLIMIT_CURRENT_OUTPUT_2_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "OBJECTLIMIT_CURRENT_OUTPUT_2_SOUR");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_3_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, Constants.OBJECTLIMIT_CURRENT_OUTPUT_3_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "OBJECTLIMIT_CURRENT_OUTPUT_3_SOUR");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_4_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, Constants.OBJECTLIMIT_CURRENT_OUTPUT_4_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "OBJECTLIMIT_CURRENT_OUTPUT_4_SOUR");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_5_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, Constants.OBJECTLIMIT_CURRENT_OUTPUT_5_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
                         "OBJECTLIMIT_CURRENT_OUTPUT_5_SOUR");
                 }
 
-                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_6_SOUR,
+                if (_DtgItems.Register(DataTypeId.dtObject_Object_Limit, Constants.OBJECTLIMIT_CURRENT_OUTPUT_6_SOUR,
                     false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
@@ -661,11 +659,11 @@ namespace VELMETO
                 }
 
                 //3.6.3.Support no-streams SVD to CB code
-                if (_DtgItems.Register(DataTypeId.dtMixed, ApplicationConstants.NO_STREAMS,
+                if (_DtgItems.Register(DataTypeId.dtMixed, Constants.SVD_NO_STREAMS,
                    false, DTGSVItemType.eDTGLocalValue) == null)
                 {
                     DebugTrace.LogError(_COMPONENT_NAME, "Failed to Register SVD Object " +
-                    ApplicationConstants.NO_STREAMS);
+                    Constants.SVD_NO_STREAMS);
                 }
 
                 // The name must stay identical to the case label in NotifyChanged.
@@ -797,29 +795,29 @@ namespace VELMETO
             // The same array instance is written to all six source limits, so the six outputs
             // always get identical choices. Each write is checked on its own, and a failure is
             // only logged, so later outputs are still written.
-            _rc = _DtgItems.PutItemValue(ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_1_SOUR, arrDisableAll);
+            _rc = _DtgItems.PutItemValue(Constants.OBJECTLIMIT_CURRENT_OUTPUT_1_SOUR, arrDisableAll);
             if (_rc != GeneralCodes.OK)
-                DebugTrace.LogError("fncAllowPrimaryUnits" + ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_1_SOUR, "--Failed");
+                DebugTrace.LogError("fncAllowPrimaryUnits" + Constants.OBJECTLIMIT_CURRENT_OUTPUT_1_SOUR, "--Failed");
 
-            _rc = _DtgItems.PutItemValue(ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_2_SOUR, arrDisableAll);
+            _rc = _DtgItems.PutItemValue(Constants.OBJECTLIMIT_CURRENT_OUTPUT_2_SOUR, arrDisableAll);
             if (_rc != GeneralCodes.OK)
-                DebugTrace.LogError("fncAllowPrimaryUnits" + ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_2_SOUR, "--Failed");
+                DebugTrace.LogError("fncAllowPrimaryUnits" + Constants.OBJECTLIMIT_CURRENT_OUTPUT_2_SOUR, "--Failed");
 
-            _rc = _DtgItems.PutItemValue(ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_3_SOUR, arrDisableAll);
+            _rc = _DtgItems.PutItemValue(Constants.OBJECTLIMIT_CURRENT_OUTPUT_3_SOUR, arrDisableAll);
             if (_rc != GeneralCodes.OK)
-                DebugTrace.LogError("fncAllowPrimaryUnits" + ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_3_SOUR, "--Failed");
+                DebugTrace.LogError("fncAllowPrimaryUnits" + Constants.OBJECTLIMIT_CURRENT_OUTPUT_3_SOUR, "--Failed");
 
-            _rc = _DtgItems.PutItemValue(ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_4_SOUR, arrDisableAll);
+            _rc = _DtgItems.PutItemValue(Constants.OBJECTLIMIT_CURRENT_OUTPUT_4_SOUR, arrDisableAll);
             if (_rc != GeneralCodes.OK)
-                DebugTrace.LogError("fncAllowPrimaryUnits" + ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_4_SOUR, "--Failed");
+                DebugTrace.LogError("fncAllowPrimaryUnits" + Constants.OBJECTLIMIT_CURRENT_OUTPUT_4_SOUR, "--Failed");
 
-            _rc = _DtgItems.PutItemValue(ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_5_SOUR, arrDisableAll);
+            _rc = _DtgItems.PutItemValue(Constants.OBJECTLIMIT_CURRENT_OUTPUT_5_SOUR, arrDisableAll);
             if (_rc != GeneralCodes.OK)
-                DebugTrace.LogError("fncAllowPrimaryUnits" + ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_5_SOUR, "--Failed");
+                DebugTrace.LogError("fncAllowPrimaryUnits" + Constants.OBJECTLIMIT_CURRENT_OUTPUT_5_SOUR, "--Failed");
 
-            _rc = _DtgItems.PutItemValue(ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_6_SOUR, arrDisableAll);
+            _rc = _DtgItems.PutItemValue(Constants.OBJECTLIMIT_CURRENT_OUTPUT_6_SOUR, arrDisableAll);
             if (_rc != GeneralCodes.OK)
-                DebugTrace.LogError("fncAllowPrimaryUnits" + ApplicationConstants.OBJECTLIMIT_CURRENT_OUTPUT_6_SOUR, "--Failed");
+                DebugTrace.LogError("fncAllowPrimaryUnits" + Constants.OBJECTLIMIT_CURRENT_OUTPUT_6_SOUR, "--Failed");
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace DRAVEVIO.DTM500.Library
             public int ViewHandle;
             public bool Shadow;
             public int UserLong;
+            public int Order;
             public DTGSVItem Item;
         }
 
@@ -43,6 +44,7 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Dictionary<int, IView> _views = new Dictionary<int, IView>();
         private readonly Device.Analyzer _device;
         private int _nextViewHandle = 1;
+        private int _registrations;
 
         public AppletItemManager(Device.Analyzer device, Dtm owner)
         {
@@ -189,7 +191,12 @@ namespace DRAVEVIO.DTM500.Library
         {
             int handle = _nextViewHandle++;
             _views[handle] = view;
-            return view.SetAppletItemManagRef(handle, this) == ViewResult.OK ? GeneralCodes.OK : GeneralCodes.Error;
+            var rc = view.SetAppletItemManagRef(handle, this) == ViewResult.OK ? GeneralCodes.OK : GeneralCodes.Error;
+            // Once registered, a view learns the current values of its items, in the order it registered them.
+            var regs = _byName.Values.SelectMany(i => i.Views.Where(r => r.ViewHandle == handle).Select(r => new { i, r })).OrderBy(x => x.r.Order).ToList();
+            foreach (var x in regs)
+                if (_views.ContainsKey(handle)) view.NotifyChanged(x.i.Handle, x.r.Shadow, 0, x.r.UserLong);
+            return rc;
         }
 
         public GeneralCodes fncUnRegisterView(IView view)
@@ -212,7 +219,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             var item = Find(itemName);
             item.Views.RemoveAll(r => r.ViewHandle == viewHandle && r.Shadow == shadow);
-            item.Views.Add(new Registration { ViewHandle = viewHandle, Shadow = shadow, UserLong = userLong, Item = svItem });
+            item.Views.Add(new Registration { ViewHandle = viewHandle, Shadow = shadow, UserLong = userLong, Item = svItem, Order = ++_registrations });
             return item.Handle;
         }
 

@@ -37,7 +37,7 @@ namespace DRAVEVIO.DTM500.Library
         internal void RaiseValueChanged(string text) => ValueChanged?.Invoke(this, new ValueChangedEventArgs(Library.AppletItemManager.FromText(text, DataType)));
     }
 
-    public class DTGSVItems : IDisposable
+    public partial class DTGSVItems : IDisposable
     {
         private readonly Dictionary<string, DTGSVItem> _items = new Dictionary<string, DTGSVItem>();
         private readonly int _viewHandle;

@@ -31,6 +31,9 @@ namespace DRAVEVIO.DTM500.Library
                 if (line.StartsWith("[")) _menus[line.Trim('[', ']')] = section = new Hashtable();
                 else if (line.Contains("=") && section != null) section[line.Substring(0, line.IndexOf('='))] = line.Substring(line.IndexOf('=') + 1);
             }
+            // The frame's settings at start: a user level that may edit, data from the device.
+            UserLevel = (int)SV4USER.USERLEVEL_MAINTAINER;
+            Items.SetValue("&&private&&CurrentSource", ((int)DataSource.Device).ToString(CultureInfo.InvariantCulture));
         }
 
         public AppletItemManager Items { get; }
@@ -87,6 +90,13 @@ namespace DRAVEVIO.DTM500.Library
         public string Descriptor { get => Items.GetValue("&&private_PM&&Descriptor"); set => Items.SetValue("&&private_PM&&Descriptor", value); }
 
         public int CountryCode { set => Items.SetValue("&&private&&CountryCode", value.ToString(CultureInfo.InvariantCulture)); }
+
+        public int UserLevel { set => Items.SetValue("&&private&&UserLevel", value.ToString(CultureInfo.InvariantCulture)); }
+
+        public bool Locked { set => Items.SetValue("&&private_Fdt&&Locked", value ? "1" : "0"); }
+
+        /// <summary>The DTM's name: the assembly of its start-always view.</summary>
+        public string DtmName => StartAlwaysView?.GetType().Assembly.GetName().Name ?? "";
         #endregion
 
         #region IFDTManagerCallback
@@ -103,6 +113,10 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         public IAppletItemManager FetchAppletItemmanager() => Items;
+
+        public bool NormalSequenceRequest(string requestId, string sequenceName) => Items.RunSequence(sequenceName) == GeneralCodes.ACCESS_OK;
+
+        public void ProcessAuditTrailVariableEvent(string parameterName, string changedFrom, string changedTo) => DebugTrace.LogError("Audit trail", parameterName + ": " + changedFrom + " -> " + changedTo);
         #endregion
 
         internal void CloseActivex(string invokeId) => CloseRequested?.Invoke(this, invokeId);

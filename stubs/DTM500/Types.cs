@@ -3,6 +3,7 @@
 // and spellings that mean the same share one value.
 using System;
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
@@ -16,9 +17,15 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum MenuType { Menu_SUPERVISOR_OFFLINE, Menu_SUPERVISOR_ONLINE, Menu_SUPERVISOR_ALWAYS }
 
-    public enum DataTypeId { SHORT, INT, FLOAT, DOUBLE, BOOLEAN, STRING, TEXT, INT_ARRAY, Byte }
+    public enum DataTypeId
+    {
+        SHORT = 0, INT = 1, FLOAT = 2, DOUBLE = 3, BOOLEAN = 4, STRING = 5, TEXT = 6, INT_ARRAY = 7, Byte = 8,
+        UInt = INT, Int = INT, ENUM = INT, C16 = INT, dtMixed = INT, dtInteger = INT, DTG_INTEGER = INT, mdtUInt = INT, mdtInt = INT, UNSIGNED_8 = Byte,
+        Boolean = BOOLEAN, Bool = BOOLEAN, dtBoolValue = BOOLEAN, dtBoolean = BOOLEAN, PRIVATE_FDT = BOOLEAN,
+        FLOATING_POINT = FLOAT, DTG_FLOAT = FLOAT, dtVisVisString = STRING, Date = STRING, DTG_DATE_TIME = STRING, dtObject_Object_Limit = INT_ARRAY
+    }
 
-    public enum DTGSVItemType { SourceOnly, Sequence, ItemTypeSVD }
+    public enum DTGSVItemType { SourceOnly, Sequence, ItemTypeSVD, Provided, ReadWriteType, eDTGLocalValue, Float, Sensor, AppleDependent, PUBLIC, METADATA, Live }
 
     /// <summary>The states of a sequence and the action that stops it.</summary>
     public enum Sequence { Halted = 0, ActiveUpload = 1, ActiveDownload = 2, ActiveMainUpload = 3, Stop = 4 }
@@ -29,11 +36,38 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum SingleDataAccessType { OnlineValue, OnlineValueIdentified, ManualAdjustment, ManualAdjustmentIdentified }
 
-    public enum DataState { NotDirty, DirtyData, InvalidData }
+    public enum DataState { NotDirty = 0, Unchanged = 0, DirtyData = 1, Changed = 1, InvalidData = 2, Invalid = 2, Valid = 3 }
 
-    public enum SeverityLevel { Information, Warning, Error, High, Fatal }
+    public enum SeverityLevel { Information, Warning, ShowWarning = Warning, Error, High, Fatal, InternalError = Fatal }
 
-    public enum DeviceDiagnosisStatus { NotSupported = 0, NamurOK = 2, DiagMaintenance = 3, DiagOutOfSpec = 4, DiagTest = 5, DiagFailure = 6 }
+    public enum DeviceDiagnosisStatus { NotSupported = 0, NamurOK = 2, Normal = 2, Good = 2, Ok = 2, DiagMaintenance = 3, DiagOutOfSpec = 4, DiagTest = 5, DiagFailure = 6 }
+
+    /// <summary>Where a view's data come from: the instance data set (database) or the device.</summary>
+    public enum DataSource { None = 0, Database = 1, DBCache = 1, Device = 2 }
+
+    public enum ConnectionState { Offline = 0, Disconnected = 0, Online = 1 }
+
+    public enum InstanceDataSet { Unknown = 0, Valid = 1, Migrate = 2 }
+
+    /// <summary>The frame's user levels; the higher two may edit parameters.</summary>
+    public enum SV4USER
+    {
+        AX_AXE_SV4USER_OBSERVER = 0, AX_AXE_SV4USER_OPERATOR = 1,
+        AX_AXE_SV4USER_OPERATIONS_ACCESS = 2, USERLEVEL_MAINTAINER = 2, AX_AXE_SV4USER_SYSTEM_USER = 3, USERLEVEL_SPECIALIST = 3
+    }
+
+    /// <summary>State bits of a notification; a view's own processing request carries AIS_ID_PROCESSING.</summary>
+    public enum AppletItemState { AIS_ID_PROCESSING = 0x40 }
+
+    public enum CycleTimeId { None = 0, VeryFast = 1, Fast = 2, Slow = 3 }
+
+    // The icon a control shows beside its value. The designer code sets one setting, spelled
+    // differently in each piece.
+    public enum ParameterIcon { None = 0, NotSelected = 0, Default = 0, Param_Write = 0, Locked = 0, LCL_VALUE = 0, SETICON_OFFLINE = 0, ReadWrite = 0, ReadOnly = 0 }
+
+    public enum ComboParameterIcon { None = 0, NotSelected = 0, Default = 0, Param_Write = 0, Locked = 0, OUT_PARAM = 0, SETICON_OFFLINE = 0, ReadWrite = 0 }
+
+    public enum ChkParameterIcon { None = 0, ChkNone = 0, NotSelected = 0, Param_Write = 0, Locked = 0, ENBL = 0, SETICON_OFFLINE = 0 }
 
     public struct StatusInformation
     {
@@ -99,6 +133,8 @@ namespace DRAVEVIO.DTM500.Library
         void OnItemListChanged(ItemListtype type);
         bool InvokeSVAppletRegisterView(ref IView view, string invokeId, string functionCall);
         IAppletItemManager FetchAppletItemmanager();
+        bool NormalSequenceRequest(string requestId, string sequenceName);
+        void ProcessAuditTrailVariableEvent(string parameterName, string changedFrom, string changedTo);
     }
 
     public interface IAppletItemManager
@@ -133,6 +169,7 @@ namespace DRAVEVIO.DTM500.Library
     public interface IDlg
     {
         void DTGErrorMsg(string caption, SeverityLevel level, string message);
+        DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, MessageBoxOptions options, string caption, string helpFile, int helpContext);
     }
 
     /// <summary>The trace of the library: kept in memory for the frame and written to the console.</summary>
@@ -148,12 +185,30 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    /// <summary>The library's message dialog. Without a window to show it in, it logs the message.</summary>
+    /// <summary>
+    /// The library's message dialog. An error message is logged. A message box is answered by
+    /// Answer (the frame shows a real one); without it, by its default button, as Enter would.
+    /// </summary>
     public class Dlg : IDlg
     {
         private static readonly Dlg _instance = new Dlg();
 
         public static IDlg GetInstance => _instance;
+
+        /// <summary>Answers a message box: (text, caption, buttons) to the button pressed.</summary>
+        public static Func<string, string, MessageBoxButtons, DialogResult> Answer;
+
+        /// <summary>The texts of the message boxes asked, for the frame's log.</summary>
+        public static readonly System.Collections.Generic.List<string> Asked = new System.Collections.Generic.List<string>();
+
+        public DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, MessageBoxOptions options, string caption, string helpFile, int helpContext)
+        {
+            Asked.Add(text);
+            if (Answer != null) return Answer(text, caption, buttons);
+            var answers = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel }
+                : buttons == MessageBoxButtons.OKCancel ? new[] { DialogResult.OK, DialogResult.Cancel } : new[] { DialogResult.OK };
+            return answers[Math.Min(answers.Length - 1, defaultButton == MessageBoxDefaultButton.Button3 ? 2 : defaultButton == MessageBoxDefaultButton.Button2 ? 1 : 0)];
+        }
 
         /// <summary>The last message shown, for the frame's status line.</summary>
         public static string LastMessage { get; private set; }

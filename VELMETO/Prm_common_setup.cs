@@ -11,7 +11,7 @@ namespace VELMETO
     public sealed class Prm_common_setup : UserControl, IView
     {
         private readonly GroupBox grpDateTime = new GroupBox { Location = new Point(3, 3), Size = new Size(590, 76) };
-        private readonly GroupBox grpDaylightSave = new GroupBox { Location = new Point(3, 85), Size = new Size(590, 258) };
+        private readonly GroupBox grpDaylightSave = new GroupBox { Location = new Point(3, 85), Size = new Size(590, 270) };
 
         public Prm_common_setup()
         {
@@ -29,7 +29,7 @@ namespace VELMETO
             Controls.Add(grpDateTime);
             Controls.Add(grpDaylightSave);
             Name = "Prm_common_setup";
-            Size = new Size(598, 346);
+            Size = new Size(598, 360);
         }
 
         private static DTGLblCmbUnit Combo(string item, string label, int top) =>

@@ -156,11 +156,7 @@ namespace VELMETO
 	/// </summary> 
 		public Parameterize()
 		{
-			// The designer also wires handlers for the database, device, print and help buttons,
-			// so the lines below attach some of them a second time.
 			InitializeComponent();
-            this.dtgHeaderBar1.DataBaseButtonClick += new EventHandler(OnDBClicked);
-            this.dtgHeaderBar1.DeviceButtonClick += new EventHandler(OnDVCClicked);
             this.dtgHeaderBar1.IdentficationToolStripMenuItem.Click += new System.EventHandler(this.dTMIdentficationToolStripMenuItem_Click);
             this.dtgHeaderBar1.NavigationToolStripMenuItem.Click += new EventHandler(this.dTMNaviagationToolStripMenuItem_Click);
             // Both header items start checked to match the designer defaults of
@@ -170,11 +166,9 @@ namespace VELMETO
             this.dtgHeaderBar1.ToolBarToolStripMenuItem.Click += new EventHandler(this.dTMToolBarToolStripMenuItem_Click);
             _Help = new DRAVEVIO.DTM500.Library.DlgHelp();
             dtgHeaderBar1.HelpDTMToolStripMenuItem.Click += new EventHandler(this.dTMHelpDTMToolStripMenuItem_Click);
-            dtgHeaderBar1.HelpButtonClick += new EventHandler(this.dTMHelpDTMToolStripMenuItem_Click);
             this.HelpRequested += new HelpEventHandler(onHelpRequested);
             // The navigation panel stays collapsed until MakeTree finds child nodes to show.
             this.splitContainer1.Panel1Collapsed = true;
-            dtgHeaderBar1.PrintButtonClick += new EventHandler(dtgHeaderBar1_PrintButtonClick);
             dtgHeaderBar1.PrintToolStripMenuItem.Click += new EventHandler(dtgHeaderBar1_PrintButtonClick);
             dtgHeaderBar1.CloseToolStripMenuItem.Click += new EventHandler(this.dTMCloseToolStripMenuItem_Click);
             // These file and database menu entries do not apply to this view and are hidden for
@@ -482,6 +476,10 @@ namespace VELMETO
                             }
                             break;
                         case Enum_Caller.Apply:
+                            // The edits are committed, and the display values copied into the
+                            // device items, before the datasets are compared or the sequence starts.
+                            this.dtgCtrlItemHandler1.CommitDataChanges();
+                            PutValuetoSvdObjects();
                             // A data source value of 1 means the source is not the device, so only
                             // the device and instance datasets are compared and no sequence
                             // starts.
@@ -505,10 +503,6 @@ namespace VELMETO
                                     DebugTrace.LogError(_ComponentName, "Started Sequence " + sequanceName + " succesfully");
                                 }
                             }
-
-                            // The commit happens after the sequence has been started, whatever
-                            // result the sequence returned.
-                            this.dtgCtrlItemHandler1.CommitDataChanges();
                             break;
                         case Enum_Caller.OK:
                             this.ConditionalClose(caller, sequanceName);
@@ -551,6 +545,7 @@ namespace VELMETO
             // The edits are committed before any sync prompt, so answering No or Cancel still
             // keeps the committed values.
             dtgCtrlItemHandler1.CommitDataChanges();
+            PutValuetoSvdObjects();
 
             if ((int)_DataSet == 1)
             {
@@ -1155,7 +1150,7 @@ namespace VELMETO
                     radTreeView1.InvalidateLayout();
                     break;
                 }
-                else if (treeNode.Nodes[0] != null && treeNode.Nodes[0].Nodes.Count > 0)
+                else if (treeNode.Nodes.Count > 0)
                 {
                     foreach (Telerik.WinControls.UI.RadTreeNode node in treeNode.Nodes)
                     {
@@ -3058,7 +3053,7 @@ namespace VELMETO
             this.dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CANCEL";
             this.dtgButtonControl1.Button3Enabled = true;
             this.dtgButtonControl1.Button3Text = "DTGBUTTONCONTROL_APPLY";
-            this.dtgButtonControl1.Button4Enabled = false;
+            this.dtgButtonControl1.Button4Enabled = true;
             this.dtgButtonControl1.Button4Text = "DTGBUTTONCONTROL_CLOSE";
             this.dtgButtonControl1.Location = new System.Drawing.Point(0, 467);
             this.dtgButtonControl1.Margin = new System.Windows.Forms.Padding(4, 0, 0, 4);

@@ -154,6 +154,7 @@ namespace DRAVEVIO.DTM500.Library
         protected readonly Label _unit = new Label { TextAlign = ContentAlignment.MiddleLeft };
         private int _leftLabel, _widthLabel = 100, _leftText = 100, _textWidth = 100, _leftUnit = 200, _widthUnit = 40;
         private bool _visibleLabel = true, _visibleUnit = true;
+        private string _captionLabel;
 
         public DTGIntermediateTextBox()
         {
@@ -170,7 +171,7 @@ namespace DRAVEVIO.DTM500.Library
         public bool VisibleUnit { get => _visibleUnit; set { _visibleUnit = value; PerformLayout(); } }
         public ContentAlignment AlignmentLabel { get => _label.TextAlign; set => _label.TextAlign = value; }
         public ContentAlignment AlignmentUnit { get => _unit.TextAlign; set => _unit.TextAlign = value; }
-        public string CaptionLabel { get; set; }
+        public string CaptionLabel { get => _captionLabel; set => _label.Text = _captionLabel = value; }
         public string CaptionUnit { get; set; }
         public bool AcceptsReturn { get => _text.AcceptsReturn; set => _text.AcceptsReturn = value; }
         public bool HideSelection { get => _text.HideSelection; set => _text.HideSelection = value; }
@@ -274,7 +275,7 @@ namespace DRAVEVIO.DTM500.Library
             bool valid = Valid(text);
             ((IItemBound)this).Pending = text == _shown ? null
                 : valid && Numeric && DTGCtrlItemHandler.TryNumber(text, out double number) ? number.ToString(CultureInfo.InvariantCulture) : text;
-            _text.BackColor = valid ? BackColorControl : Color.MistyRose;
+            _text.BackColor = valid || ((IItemBound)this).Pending == null ? BackColorControl : Color.MistyRose;
         }
     }
 
@@ -286,6 +287,7 @@ namespace DRAVEVIO.DTM500.Library
         protected readonly Label _unit = new Label { TextAlign = ContentAlignment.MiddleLeft };
         private int _leftLabel, _widthLabel = 100, _leftCombo = 100, _comboWidth = 100, _leftUnit = 200, _widthUnit = 40;
         private bool _visibleLabel = true, _visibleUnit = true;
+        private string _captionLabel;
 
         public DTGIntermediateComboBox()
         {
@@ -302,7 +304,7 @@ namespace DRAVEVIO.DTM500.Library
         public bool VisibleUnit { get => _visibleUnit; set { _visibleUnit = value; PerformLayout(); } }
         public ContentAlignment AlignmentLabel { get => _label.TextAlign; set => _label.TextAlign = value; }
         public ContentAlignment AlignmentUnit { get => _unit.TextAlign; set => _unit.TextAlign = value; }
-        public string CaptionLabel { get; set; }
+        public string CaptionLabel { get => _captionLabel; set => _label.Text = _captionLabel = value; }
         public string CaptionUnit { get; set; }
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public AutoCompleteSource AutoCompleteSource { get; set; }

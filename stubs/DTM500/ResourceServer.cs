@@ -51,7 +51,7 @@ namespace DRAVEVIO.DTM500.Library
                     foreach (var line in File.ReadAllLines(path))
                     {
                         int eq = line.IndexOf('=');
-                        if (eq > 0 && !line.StartsWith("#")) texts[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+                        if (eq > 0 && !line.StartsWith("#")) texts[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim().Length > 0 ? line.Substring(eq + 1).Trim() : line.Substring(eq + 1);
                     }
                 }
                 return _files[name] = texts;

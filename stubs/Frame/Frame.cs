@@ -34,7 +34,7 @@ namespace Frame
             _dtm.Items.MenusChanged += (s, e) => ShowFunctions();
             _dtm.ItemListChanged += (s, type) => Log("OnItemListChanged(" + type + ")");
 
-            var settings = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
+            var settings = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 62 };
             _language.Items.AddRange(new object[] { "1033 en-US", "1031 de-DE" });
             _language.SelectedIndex = 0;
             settings.Controls.AddRange(new Control[]
@@ -43,6 +43,15 @@ namespace Frame
                 new Label { Text = "Descriptor", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, _descriptor, Button("Set descriptor", () => _dtm.Descriptor = _descriptor.Text),
                 _language, Button("Set language", () => _dtm.CountryCode = int.Parse(_language.Text.Split(' ')[0])),
             });
+            // The frame's user level and lock.
+            var userLevel = new ComboBox { Width = 140, DropDownStyle = ComboBoxStyle.DropDownList, DataSource = new[] { "0 Observer", "1 Operator", "2 Maintenance", "3 Specialist" }, BindingContext = new BindingContext() };
+            userLevel.SelectedIndex = (int)SV4USER.USERLEVEL_MAINTAINER;
+            userLevel.SelectionChangeCommitted += (s, e) => _dtm.UserLevel = userLevel.SelectedIndex;
+            var locked = new CheckBox { Text = "Locked", AutoSize = true };
+            locked.CheckedChanged += (s, e) => _dtm.Locked = locked.Checked;
+            settings.Controls.AddRange(new Control[] { new Label { Text = "User level", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, userLevel, locked });
+            _dtm.Items.fncRegisterView(new OpenRequests(this));
+            _dtm.CountryCode = 1033;
             _items.Columns.Add("Item", 300);
             _items.Columns.Add("Value (source)", 250);
             _items.Columns.Add("Device (shadow)", 250);
@@ -111,10 +120,10 @@ namespace Frame
             }
         }
 
-        private void OpenView(string function)
+        private void OpenView(string function, string typeName = null)
         {
-            var typeName = (string)_dtm.MenuData(function)?["FunctionName"];
-            var type = typeName == null ? null : typeof(VELMETO.AlwaysView).Assembly.GetType(typeName);
+            typeName = typeName ?? (string)_dtm.MenuData(function)?["FunctionName"];
+            var type = typeName == null ? null : typeof(VELMETO.AlwaysView).Assembly.GetType(typeName) ?? typeof(Dtm).Assembly.GetType(typeName);
             if (type == null)
             {
                 Log(function + ": the DTM has no view for this function");
@@ -132,10 +141,43 @@ namespace Frame
             if (!((IDtmActiveXControl)view).Init(invokeId, function, _dtm)) Log(function + ": Init failed");
         }
 
+        /// <summary>Opens the view that a DTM view asks for through the &&private_FDT&& items (About).</summary>
+        private class OpenRequests : IView
+        {
+            private const string Operation = "&&private_FDT&&FDT_Operation";
+            private readonly FrameForm _frame;
+            private int _handle;
+
+            public OpenRequests(FrameForm frame) { _frame = frame; }
+
+            public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+            {
+                clsAppletItemManager.fncRegisterViewAtAppletItem(Operation, false, lViewHandle, ref _handle, 0, 0);
+                return ViewResult.OK;
+            }
+
+            public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+            {
+                var items = _frame._dtm.Items;
+                if (items.GetValue(Operation) != "IFdtActiveX::OpenActiveXControlRequest") return ViewResult.OK;
+                items.SetValue(Operation, "");
+                _frame.Log("Open request of " + items.GetValue("&&private_FDT&&FDT_InvokeId") + ": " + items.GetValue("&&private_FDT&&ActiveX_Viewname"));
+                _frame.OpenView("About", items.GetValue("&&private_FDT&&ActiveX_Viewname"));
+                return ViewResult.OK;
+            }
+
+            public ViewResult Destroy() => ViewResult.OK;
+
+            public ViewResult Hide() => ViewResult.OK;
+
+            public ViewResult Show() => ViewResult.OK;
+        }
+
         [STAThread]
         public static void Main(string[] args)
         {
             Application.EnableVisualStyles();
+            Dlg.Answer = (text, caption, buttons) => MessageBox.Show(text, caption, buttons);
             var frame = new FrameForm(AppDomain.CurrentDomain.BaseDirectory);
             if (args.Length > 0) frame.Shown += (s, e) => frame.Run(args[0]);
             Application.Run(frame);

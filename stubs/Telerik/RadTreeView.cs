@@ -83,13 +83,19 @@ namespace Telerik.WinControls.UI
         public RadTreeNode Node { get; }
     }
 
-    public class RadTreeView : TreeView
+    public class RadTreeView : TreeView, System.ComponentModel.ISupportInitialize
     {
         public delegate void TreeViewMouseEventHandler(object sender, RadTreeViewMouseEventArgs e);
 
         public event TreeViewMouseEventHandler NodeMouseUp;
 
-        public RadTreeView() { Nodes = new RadTreeNodeCollection(base.Nodes, null); }
+        public RadTreeView()
+        {
+            Nodes = new RadTreeNodeCollection(base.Nodes, null);
+        }
+
+        /// <summary>The themed tree draws its own background; the stand-in shows the window colour for a transparent one.</summary>
+        public override Color BackColor { get => base.BackColor; set => base.BackColor = value.A < 255 ? SystemColors.Window : value; }
 
         public new RadTreeNodeCollection Nodes { get; }
 
@@ -98,6 +104,10 @@ namespace Telerik.WinControls.UI
         public string ThemeName { get; set; }
 
         public void InvalidateLayout() { Invalidate(); }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
         {

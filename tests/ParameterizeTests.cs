@@ -93,6 +93,9 @@ namespace Tests
                 p.Close();
                 Assert.Equal(new[] { "Save the changes?", Sync }, Dlg.Asked);
                 Assert.Equal("4", p.S.Device("ALARM_RELAY_1_LIMITS_TRIP"));
+                int lines = DebugTrace.Lines.Count;
+                p.S.Dtm.SaveToDevice();
+                Assert.DoesNotContain(DebugTrace.Lines.Skip(lines), l => l.Contains("Exception"));
             }
         }
 
@@ -204,11 +207,15 @@ namespace Tests
         }
 
         [Fact]
-        public void StreamsShowAsManyGroupsAndNodesAsTheStreamCount()
+        public void StreamsAndInstrumentTypeShowTheirNodesAndGroups()
         {
             using (var p = Open())
             {
-                var streams = Ui.All(Tree(p).Nodes).Single(n => n.Text == "Streams");
+                RadTreeNode Node(string text) => Ui.All(Tree(p).Nodes).Single(n => n.Text == text);
+                Assert.True(Node("Cleaning").Visible && !Node("Economy mode").Visible && !Node("Recording").Visible);
+                p.S["INSTRUMENT_TYPE"] = "1";
+                Assert.True(!Node("Cleaning").Visible && Node("Economy mode").Visible && Node("Recording").Visible);
+                var streams = Node("Streams");
                 Tree(p).ClickNode("Streams");
                 foreach (var count in new[] { 3, 1, 2 })
                 {

@@ -871,6 +871,7 @@ namespace VELMETO
                 }
 
                 _FDTManagerRef = null;
+                _AlwaysView.OnDownloadPut -= new EventHandler<EventArgs>(_AlwaysView_OnDownloadPut);
                 _AlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _Disposed = true;

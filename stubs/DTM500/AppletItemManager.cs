@@ -27,6 +27,7 @@ namespace DRAVEVIO.DTM500.Library
             public string Name;
             public int Handle;
             public string Source = "";
+            public string OldSource = "";
             public string Shadow = "";
             public double[] Range;
             public readonly List<Registration> Views = new List<Registration>();
@@ -93,7 +94,7 @@ namespace DRAVEVIO.DTM500.Library
                     return GeneralCodes.OUT_OF_RANGE;
             }
             if ((shadow ? item.Shadow : item.Source) == value) return GeneralCodes.ACCESS_OK;
-            if (shadow) item.Shadow = value; else item.Source = value;
+            if (shadow) item.Shadow = value; else { item.OldSource = item.Source; item.Source = value; }
             Notify(item, shadow, stateInfo);
             return GeneralCodes.ACCESS_OK;
         }

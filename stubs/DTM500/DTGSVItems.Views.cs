@@ -16,6 +16,9 @@ namespace DRAVEVIO.DTM500.Library
     {
         public DTGSVItem Register(DataTypeId type, string name, bool shadow, int group, short cycleTime, DTGSVItemType itemType) => Register(type, name, shadow, group, itemType);
 
+        /// <summary>An item's value before its last change.</summary>
+        public object GetItemOldValue(string name) => Library.AppletItemManager.FromText(Manager.Find(name).OldSource, GetItemByName(name)?.DataType ?? DataTypeId.STRING);
+
         /// <summary>Registers the frame's items that every view shows: tag and descriptor.</summary>
         public bool RegisterFDTItems() =>
             Register(DataTypeId.STRING, "&&private_PM&&TagName", false, DTGSVItemType.SourceOnly) != null

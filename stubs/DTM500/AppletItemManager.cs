@@ -18,6 +18,7 @@ namespace DRAVEVIO.DTM500.Library
             public int ViewHandle;
             public bool Shadow;
             public int UserLong;
+            public int Order;
             public DTGSVItem Item;
         }
 
@@ -26,6 +27,7 @@ namespace DRAVEVIO.DTM500.Library
             public string Name;
             public int Handle;
             public string Source = "";
+            public string OldSource = "";
             public string Shadow = "";
             public double[] Range;
             public readonly List<Registration> Views = new List<Registration>();
@@ -43,6 +45,7 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Dictionary<int, IView> _views = new Dictionary<int, IView>();
         private readonly Device.Analyzer _device;
         private int _nextViewHandle = 1;
+        private int _registrations;
 
         public AppletItemManager(Device.Analyzer device, Dtm owner)
         {
@@ -91,7 +94,7 @@ namespace DRAVEVIO.DTM500.Library
                     return GeneralCodes.OUT_OF_RANGE;
             }
             if ((shadow ? item.Shadow : item.Source) == value) return GeneralCodes.ACCESS_OK;
-            if (shadow) item.Shadow = value; else item.Source = value;
+            if (shadow) item.Shadow = value; else { item.OldSource = item.Source; item.Source = value; }
             Notify(item, shadow, stateInfo);
             return GeneralCodes.ACCESS_OK;
         }
@@ -189,7 +192,12 @@ namespace DRAVEVIO.DTM500.Library
         {
             int handle = _nextViewHandle++;
             _views[handle] = view;
-            return view.SetAppletItemManagRef(handle, this) == ViewResult.OK ? GeneralCodes.OK : GeneralCodes.Error;
+            var rc = view.SetAppletItemManagRef(handle, this) == ViewResult.OK ? GeneralCodes.OK : GeneralCodes.Error;
+            // Once registered, a view learns the current values of its items, in the order it registered them.
+            var regs = _byName.Values.SelectMany(i => i.Views.Where(r => r.ViewHandle == handle).Select(r => new { i, r })).OrderBy(x => x.r.Order).ToList();
+            foreach (var x in regs)
+                if (_views.ContainsKey(handle)) view.NotifyChanged(x.i.Handle, x.r.Shadow, 0, x.r.UserLong);
+            return rc;
         }
 
         public GeneralCodes fncUnRegisterView(IView view)
@@ -212,7 +220,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             var item = Find(itemName);
             item.Views.RemoveAll(r => r.ViewHandle == viewHandle && r.Shadow == shadow);
-            item.Views.Add(new Registration { ViewHandle = viewHandle, Shadow = shadow, UserLong = userLong, Item = svItem });
+            item.Views.Add(new Registration { ViewHandle = viewHandle, Shadow = shadow, UserLong = userLong, Item = svItem, Order = ++_registrations });
             return item.Handle;
         }
 

@@ -262,10 +262,7 @@ namespace VELMETO
                             diagRadTreeNode.SelectedImageIndex = int.Parse(msgCondition.iconIndex, alwaysView.CurrentFrameCulture);
                             diagRadTreeNode.Visible = true;
 
-                            // The event is raised without a null check; if nobody subscribed, the
-                            // NullReferenceException is caught below and the parent and health
-                            // updates are skipped.
-                            RadTreeNodeDataHandler(diagRadTreeNode, System.Convert.ToInt32(objDiagValue, alwaysView.CurrentFrameCulture));
+                            RadTreeNodeDataHandler?.Invoke(diagRadTreeNode, System.Convert.ToInt32(objDiagValue, alwaysView.CurrentFrameCulture));
                         }
                     }
                 }
@@ -440,9 +437,8 @@ namespace VELMETO
                     result = objSvItems.Register(objSvItemValue);
                     if (result)
                     {
-                        // objDiagValue is set directly here without raising blnValueChanged, so
-                        // SetMessageNodesForOverview redraws only after a later change event.
                         objDiagValue = objSvItems.GetItemCurrentValue(objSvItemValue);
+                        blnValueChanged = true;
                     }
                 }
 

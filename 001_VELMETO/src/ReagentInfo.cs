@@ -387,22 +387,21 @@ namespace VELMETO
             return ViewResult.mvOK;
         }
        /// <summary>
-       /// Resource lookups are passed to the parent. This needs a parent that implements IResource;
-       /// otherwise the cast or the null parent throws.
+       /// Resource lookups are passed to the always view given by ApplyResources.
        /// </summary>
        System.Drawing.Icon IResource.GetIconFromResource(string ResourceId)
         {
-            return ((IResource)this.Parent).GetIconFromResource(ResourceId);
+            return ((IResource)_IAlwaysView).GetIconFromResource(ResourceId);
         }
 
        System.Drawing.Image IResource.GetImageFromResource(string ResourceId)
         {
-            return ((IResource)this.Parent).GetImageFromResource(ResourceId);
+            return ((IResource)_IAlwaysView).GetImageFromResource(ResourceId);
         }
 
        string IResource.GetTextFromResource(string ResourceId)
         {
-            return ((IResource)this.Parent).GetTextFromResource(ResourceId);
+            return ((IResource)_IAlwaysView).GetTextFromResource(ResourceId);
         }
 
        void IResource.IsLaunchedFromEasySetUp()

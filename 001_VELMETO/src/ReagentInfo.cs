@@ -387,21 +387,22 @@ namespace VELMETO
             return ViewResult.mvOK;
         }
        /// <summary>
-       /// Resource lookups are passed to the always view given by ApplyResources.
+       /// Resource lookups are passed to the parent. This needs a parent that implements IResource;
+       /// otherwise the cast or the null parent throws.
        /// </summary>
        System.Drawing.Icon IResource.GetIconFromResource(string ResourceId)
         {
-            return ((IResource)_IAlwaysView).GetIconFromResource(ResourceId);
+            return ((IResource)this.Parent).GetIconFromResource(ResourceId);
         }
 
        System.Drawing.Image IResource.GetImageFromResource(string ResourceId)
         {
-            return ((IResource)_IAlwaysView).GetImageFromResource(ResourceId);
+            return ((IResource)this.Parent).GetImageFromResource(ResourceId);
         }
 
        string IResource.GetTextFromResource(string ResourceId)
         {
-            return ((IResource)_IAlwaysView).GetTextFromResource(ResourceId);
+            return ((IResource)this.Parent).GetTextFromResource(ResourceId);
         }
 
        void IResource.IsLaunchedFromEasySetUp()

@@ -170,7 +170,9 @@ namespace DRAVEVIO.DTM500.Library
         public bool VisibleUnit { get => _visibleUnit; set { _visibleUnit = value; PerformLayout(); } }
         public ContentAlignment AlignmentLabel { get => _label.TextAlign; set => _label.TextAlign = value; }
         public ContentAlignment AlignmentUnit { get => _unit.TextAlign; set => _unit.TextAlign = value; }
-        public string CaptionLabel { get; set; }
+        /// <summary>The label's text id; set while bound, the label shows it at once.</summary>
+        public string CaptionLabel { get => _captionLabel; set { _captionLabel = value; if (this is IItemBound bound && bound.Handler != null) bound.ShowTexts(); } }
+        private string _captionLabel;
         public string CaptionUnit { get; set; }
         public bool AcceptsReturn { get => _text.AcceptsReturn; set => _text.AcceptsReturn = value; }
         public bool HideSelection { get => _text.HideSelection; set => _text.HideSelection = value; }

@@ -1,0 +1,216 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using DRAVEVIO.DTM500.Library;
+using Jigfdt.Fdt100;
+using Telerik.WinControls.UI;
+using VELMETO;
+using Xunit;
+
+namespace Tests
+{
+    public class DiagnosisTests
+    {
+        /// <summary>Opens the Diagnosis view in a window, as the frame does.</summary>
+        private static Diagnosis Open(Session s)
+        {
+            var view = new Diagnosis { Dock = DockStyle.Fill };
+            var window = new Form();
+            window.Controls.Add(view);
+            window.Show();
+            Assert.True(((IDtmActiveXControl)view).Init("diagnosis", "Diagnosis", s.Dtm));
+            return view;
+        }
+
+        private static T Find<T>(Control view, string name) where T : Control => (T)view.Controls.Find(name, true).Single();
+
+        private static RadTreeNode Health(Control view) => Find<RadTreeView>(view, "radTreeViewDiagnosis").Nodes[0];
+
+        private static RadTreeNode Group(Control view, string key) => Health(view).Nodes.Single(n => n.Name == key);
+
+        private static RadTreeNode Message(Control view, string group, string text) => Group(view, group).Nodes.Single(n => n.Text == text);
+
+        /// <summary>A click on a node of the navigation tree.</summary>
+        private static void Click(Control view, int page)
+        {
+            var tree = Find<RadTreeView>(view, "radTreeView1");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree,
+                new object[] { new TreeNodeMouseClickEventArgs(tree.Nodes[0].Nodes[page], MouseButtons.Left, 1, 0, 0) });
+        }
+
+        [Fact]
+        public void OpensWithOverviewFirstAndMeasurementStatus()
+        {
+            var view = Open(new Session(connect: true));
+            Assert.Equal(new[] { "Overview", "Measurement status" }, Find<RadTreeView>(view, "radTreeView1").Nodes[0].Nodes.Select(n => n.Text));
+            Assert.Equal("Diagnosis - Overview", Find<Label>(view, "lblWindowTextName").Text);
+            Assert.True(Find<RadTreeView>(view, "radTreeViewDiagnosis").Visible);
+            Assert.False(Find<ReagentInfo>(view, "reagentInfo1").Visible);
+            Assert.Equal(new[] { "Electronics", "Sensor and actuators", "Installation and start-up", "Process", "Operating conditions", "Others" },
+                Health(view).Nodes.Select(n => n.Text));
+        }
+
+        [Fact]
+        public void HealthIsOkWithoutMessages()
+        {
+            var s = new Session(connect: true);
+            var view = Open(s);
+            Assert.Equal("Device health : OK", Health(view).Text);
+            Assert.Equal("2", s["&&private&&DiagnosisStatus"]);
+            Assert.Equal(46, Health(view).Nodes.SelectMany(g => g.Nodes).Count(n => !n.Visible));
+        }
+
+        [Fact]
+        public void AMessageFromTheDeviceShowsUnderItsGroupUntilCleared()
+        {
+            var s = new Session(connect: true);
+            var view = Open(s);
+            s.SetDevice("E_E_HEATING_FAIL", "1");
+            s.Dtm.LoadFromDevice();
+            var node = Message(view, "nodeElectronics", "Heater failure");
+            Assert.True(node.Visible);
+            Assert.Equal(6, node.ImageIndex);
+            Assert.Equal(new[] { "Possible cause: The cell heater does not reach its control temperature.", "Suggested action: Check the heater and its wiring." },
+                node.Nodes.Select(n => n.Text));
+            Assert.Equal(6, Group(view, "nodeElectronics").ImageIndex);
+            Assert.Equal(6, Health(view).ImageIndex);
+            Assert.Equal("Device health : Failure", Health(view).Text);
+            Assert.Equal("6", s["&&private&&DiagnosisStatus"]);
+            s.SetDevice("E_E_HEATING_FAIL", "0");
+            s.Dtm.LoadFromDevice();
+            Assert.False(node.Visible);
+            Assert.Equal("Device health : OK", Health(view).Text);
+            Assert.Equal("2", s["&&private&&DiagnosisStatus"]);
+        }
+
+        [Fact]
+        public void AMessageSetBeforeOpeningShowsAtOnce()
+        {
+            var s = new Session();
+            s.SetDevice("E_E_EMPTY_REAGENT_2", "1");
+            s.Dtm.Connect();
+            var view = Open(s);
+            Assert.True(Message(view, "nodeOperatingConditions", "Reagent 2 empty").Visible);
+            Assert.Equal("Device health : Maintenance required", Health(view).Text);
+        }
+
+        [Fact]
+        public void MeasurementStatusShowsTheLiveValuesByLayout()
+        {
+            var s = new Session(connect: true);
+            var view = Open(s);
+            Click(view, 1);
+            Assert.True(Find<ReagentInfo>(view, "reagentInfo1").Visible);
+            Assert.Equal("Diagnosis - Measurement status", Find<Label>(view, "lblWindowTextName").Text);
+            Assert.Equal("12.34", s["COLOUR_LED_CURRENT_DISP"]);
+            Assert.Equal("23.5", s["AZ_CONTROL_TEMPERATURE_DIA_DISP"]);
+            Assert.Equal("8.40", Find<DTGLabelTextUnit>(view, "txtCurrentOutput1").Controls.OfType<TextBox>().Single().Text);
+            Assert.False(Find<Control>(view, "txtStream2Ratio").Visible);
+            s.SetDevice("NO_STREAMS", "2");
+            s.SetDevice("TEMPERATURE_UNITS", "1");
+            s.Dtm.LoadFromDevice();
+            s.SetDevice("AZ_CONTROL_TEMPERATURE_DIA", "2500");
+            s.Dtm.LoadFromDevice();
+            Assert.Equal("77", s["AZ_CONTROL_TEMPERATURE_DIA_DISP"]);
+            Assert.True(Find<Control>(view, "txtStream2Ratio").Visible);
+            Assert.False(Find<Control>(view, "txtStream3Ratio").Visible);
+            s.SetDevice("INSTRUMENT_TYPE", "1");
+            s.Dtm.LoadFromDevice();
+            Assert.False(Find<Control>(view, "grpDilutionRatio").Visible);
+            Assert.Equal("Sample", Find<DTGLabelTextUnit>(view, "txtSample1").Controls.OfType<Label>().First().Text);
+        }
+
+        [Fact]
+        public void CloseHelpAboutPrintAndLanguageWork()
+        {
+            var s = new Session(connect: true);
+            var view = Open(s);
+            var header = Find<DTGHeaderBar>(view, "dtgHeaderBar1");
+            header.HelpDTMToolStripMenuItem.PerformClick();
+            Assert.Contains("topic 1074", Dlg.Asked.Last());
+            header.AboutToolStripMenuItem.PerformClick();
+            Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", s["&&private_FDT&&ActiveX_Viewname"]);
+            int prints = Application.OpenForms.OfType<DTMPrintView>().Count();
+            header.PrintToolStripMenuItem.PerformClick();
+            Assert.Equal(prints + 1, Application.OpenForms.OfType<DTMPrintView>().Count());
+            s.Dtm.CountryCode = 1031;
+            Assert.Equal("Diagnose - Übersicht", Find<Label>(view, "lblWindowTextName").Text);
+            Assert.Equal("Gerätezustand : OK", Health(view).Text);
+            string closed = null;
+            s.Dtm.CloseRequested += (o, id) => closed = id;
+            header.CloseToolStripMenuItem.PerformClick();
+            Assert.Equal("diagnosis", closed);
+        }
+
+        [Theory]
+        [InlineData("MEDIA_CARD_FULL", 3, "Maintenance required", DeviceDiagnosisStatus.DiagMaintenance)]
+        [InlineData("E_E_ON_BOARD_TEMP_HIGH", 4, "Out of specification", DeviceDiagnosisStatus.DiagOutOfSpec)]
+        [InlineData("E_E_STATE_PRIME", 5, "Function check", DeviceDiagnosisStatus.DiagTest)]
+        [InlineData("E_E_HEATING_FAIL", 6, "Failure", DeviceDiagnosisStatus.DiagFailure)]
+        public void EachNamurLevelGivesItsHealthTextAndStatus(string item, int icon, string text, DeviceDiagnosisStatus status)
+        {
+            var s = new Session(connect: true);
+            var view = Open(s);
+            s[item] = "1";
+            Assert.Equal(icon, Health(view).ImageIndex);
+            Assert.Equal("Device health : " + text, Health(view).Text);
+            Assert.Equal(((int)status).ToString(), s["&&private&&DiagnosisStatus"]);
+        }
+
+        [Fact]
+        public void TheWorstIconRollsUpToGroupAndHealth()
+        {
+            var s = new Session(connect: true);
+            var view = Open(s);
+            s["MEDIA_CARD_FULL"] = "1";
+            s["E_E_ON_BOARD_TEMP_HIGH"] = "1";
+            s["E_E_STATE_PRIME"] = "1";
+            Assert.Equal(4, Group(view, "nodeElectronics").ImageIndex);
+            Assert.Equal(5, Group(view, "nodeInstallation").ImageIndex);
+            Assert.Equal(2, Group(view, "nodeProcess").ImageIndex);
+            Assert.Equal(5, Health(view).ImageIndex);
+            s["E_E_STATE_PRIME"] = "0";
+            Assert.Equal(2, Group(view, "nodeInstallation").ImageIndex);
+            Assert.Equal("Device health : Out of specification", Health(view).Text);
+            s["E_E_ON_BOARD_TEMP_HIGH"] = "0";
+            Assert.Equal(3, Group(view, "nodeElectronics").ImageIndex);
+            Assert.Equal("Device health : Maintenance required", Health(view).Text);
+        }
+
+        [Theory]
+        [InlineData("1", 2)]
+        [InlineData("one", 0)]
+        public void AConditionValueThatIsNotANumberDrawsNothing(string value, int children)
+        {
+            var s = new Session(connect: true);
+            var xml = new XmlDocument();
+            xml.LoadXml("<DiagNode><Name>X</Name><SVDObjectValue>E_E_HEATING_FAIL</SVDObjectValue><MessageCondition><ReadValue><Value>" + value
+                + "</Value><IconIndex>6</IconIndex></ReadValue></MessageCondition></DiagNode>");
+            var health = new RadTreeNode("health") { Name = "nodeHealth" };
+            var node = new RadTreeNode("message");
+            health.Nodes.Add(new RadTreeNode("group"));
+            health.Nodes[0].Nodes.Add(node);
+            s["E_E_HEATING_FAIL"] = "1";
+            new DiagNodeProperties(xml.DocumentElement, new DTGSVItems(s.Dtm.Items, 99), s.View, DiagnosisControlType.Overview) { DiagRadTreeNode = node }.Register();
+            Assert.Equal(children, node.Nodes.Count);
+            Assert.Equal(children > 0 ? "Device health : Failure" : "health", health.Text);
+        }
+
+        [Fact]
+        public void XmlHelpersAnswerMissingNodesWithEmptyOrNull()
+        {
+            var xml = new XmlDocument();
+            xml.LoadXml("<DiagNode><Name>X</Name><Empty/></DiagNode>");
+            var node = xml.DocumentElement;
+            Assert.Equal("", XMLDTMHelper.GetNodeValue(null));
+            Assert.Null(XMLDTMHelper.GetSpecificNode((XmlNode)null, "Name"));
+            Assert.Null(XMLDTMHelper.GetSpecificNode(node, "ToolTip"));
+            Assert.Null(XMLDTMHelper.GetSpecificNode(node.SelectSingleNode("Empty"), "Value"));
+            Assert.Null(XMLDTMHelper.GetChildNodes(null, "ReadValue"));
+            Assert.Null(XMLDTMHelper.GetChildNodes(node.ChildNodes, "ReadValue"));
+            Assert.Null(XMLDTMHelper.GetSpecificNode(xml, "/Missing", "DiagNode"));
+            Assert.Null(XMLDTMHelper.GetSpecificNode(xml, "/DiagNode", "ReadValue"));
+        }
+    }
+}

@@ -76,7 +76,8 @@ namespace VELMETO
             this.dtgHeaderBar1.AboutToolStripMenuItem.Click += new EventHandler(this.dTMAboutToolStripMenuItem_Click);
             this.dtgHeaderBar1.NavigationToolStripMenuItem.Click += new EventHandler(this.dTMNaviagationToolStripMenuItem_Click);
             this.dtgHeaderBar1.NavigationToolStripMenuItem.Checked = true;
-            this.dtgHeaderBar1.IdentficationToolStripMenuItem.Visible = false;
+            this.dtgHeaderBar1.IdentficationToolStripMenuItem.Click += new EventHandler(this.dTMIdentficationToolStripMenuItem_Click);
+            this.dtgHeaderBar1.IdentficationToolStripMenuItem.Checked = true;
             this.dtgHeaderBar1.ToolBarToolStripMenuItem.Visible = false;
             this.dtgHeaderBar1.NewToolStripMenuItem.Visible = false;
             this.dtgHeaderBar1.ImpFileToolStripMenuItem.Visible = false;
@@ -401,6 +402,10 @@ namespace VELMETO
                 MakeTree();
             }
             reagentInfo1.ApplyResources(_AlwaysView);
+            // Registered again, the page takes the current values once more and lays out its
+            // captions in the new language.
+            _AppManager.fncUnRegisterView(reagentInfo1);
+            _AppManager.fncRegisterView(reagentInfo1);
             dtgButtonControl1.Button3Text = "DTGBUTTONCONTROL_CLOSE";
         }
 
@@ -453,6 +458,33 @@ namespace VELMETO
         {
             dtgHeaderBar1.CheckNavigationButton = dtgHeaderBar1.NavigationToolStripMenuItem.Checked;
             splitContainer1.Panel1Collapsed = !dtgHeaderBar1.CheckNavigationButton;
+        }
+
+        private void dtgHeaderBar1_HeaderClick(object sender, EventArgs e)
+        {
+            dtgHeaderBar1.IdentficationToolStripMenuItem.Checked = dtgHeaderBar1.CheckIdentificationButton;
+            ShowIdentification();
+        }
+
+        private void dTMIdentficationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            dtgHeaderBar1.CheckIdentificationButton = dtgHeaderBar1.IdentficationToolStripMenuItem.Checked;
+            ShowIdentification();
+        }
+
+        /// <summary>
+        /// Shows or hides the identification line under the toolbar.
+        /// </summary>
+        private void ShowIdentification()
+        {
+            if (dtgHeaderBar1.CheckIdentificationButton)
+            {
+                dtgHeaderBar1.ShowMenuAndIdent = false;
+            }
+            else
+            {
+                dtgHeaderBar1.ShowMenuAndTool = true;
+            }
         }
 
         /// <summary>
@@ -607,7 +639,6 @@ namespace VELMETO
             this.dtgHeaderBar1.Dock = DockStyle.Top;
             this.dtgHeaderBar1.Name = "dtgHeaderBar1";
             this.dtgHeaderBar1.Size = new Size(758, 117);
-            this.dtgHeaderBar1.EnableIdentificationButton = false;
             this.dtgHeaderBar1.ToolTipHelpButton = "DTM_Tooltip_Help";
             this.dtgHeaderBar1.ToolTipHideNavigation = "DTM_Tooltip_Show_Hide_Navigation";
             this.dtgHeaderBar1.ToolTipHideIdentification = "DTM_Tooltip_Show_Hide_Identification";
@@ -634,6 +665,7 @@ namespace VELMETO
             this.dtgHeaderBar1.PrintButtonClick += new EventHandler(this.dtgHeaderBar1_PrintButtonClick);
             this.dtgHeaderBar1.HelpButtonClick += new EventHandler(this.dtgHeaderBar1_HelpButtonClick);
             this.dtgHeaderBar1.HideNavClick += new EventHandler(this.dtgHeaderBar1_NavigationClick);
+            this.dtgHeaderBar1.HideIdentificationClick += new EventHandler(this.dtgHeaderBar1_HeaderClick);
             // 
             // dtgStatusBar1
             // 
@@ -738,8 +770,6 @@ namespace VELMETO
             // 
             // Diagnosis
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.dtgStatusBar1);
             this.Controls.Add(this.dtgHeaderBar1);

@@ -137,6 +137,7 @@ namespace Tests
             s.Dtm.CountryCode = 1031;
             Assert.Equal("Diagnose - Übersicht", Find<Label>(view, "lblWindowTextName").Text);
             Assert.Equal("Gerätezustand : OK", Health(view).Text);
+            Assert.Equal("Probe 1", Find<DTGLabelTextUnit>(view, "txtSample1").Controls.OfType<Label>().First().Text);
             string closed = null;
             s.Dtm.CloseRequested += (o, id) => closed = id;
             header.CloseToolStripMenuItem.PerformClick();

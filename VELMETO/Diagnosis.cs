@@ -389,24 +389,28 @@ namespace VELMETO
         }
 
         /// <summary>
-        /// The frame's language has changed: the trees, the pages and the buttons take its texts.
+        /// The frame's language has changed: the trees and the pages take its texts.
         /// </summary>
         private void objAlwaysView_CultureChanged(object sender, CustomEventArgs e)
         {
             if (InvokeRequired)
             {
-                BeginInvoke(new MethodInvoker(MakeTree));
+                BeginInvoke(new MethodInvoker(ApplyResources));
             }
             else
             {
-                MakeTree();
+                ApplyResources();
             }
+        }
+
+        private void ApplyResources()
+        {
+            MakeTree();
             reagentInfo1.ApplyResources(_AlwaysView);
             // Registered again, the page takes the current values once more and lays out its
             // captions in the new language.
             _AppManager.fncUnRegisterView(reagentInfo1);
             _AppManager.fncRegisterView(reagentInfo1);
-            dtgButtonControl1.Button3Text = "DTGBUTTONCONTROL_CLOSE";
         }
 
         #endregion

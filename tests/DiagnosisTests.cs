@@ -1,9 +1,7 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using DRAVEVIO.DTM500.Library;
-using Jigfdt.Fdt100;
 using Telerik.WinControls.UI;
 using VELMETO;
 using Xunit;
@@ -12,75 +10,56 @@ namespace Tests
 {
     public class DiagnosisTests
     {
-        /// <summary>Opens the Diagnosis view in a window, as the frame does.</summary>
-        private static Diagnosis Open(Session s)
-        {
-            var view = new Diagnosis { Dock = DockStyle.Fill };
-            var window = new Form();
-            window.Controls.Add(view);
-            window.Show();
-            Assert.True(((IDtmActiveXControl)view).Init("diagnosis", "Diagnosis", s.Dtm));
-            return view;
-        }
+        private static ViewHost<Diagnosis> Open(Session s) => new ViewHost<Diagnosis>(s, "Diagnosis");
 
-        private static T Find<T>(Control view, string name) where T : Control => (T)view.Controls.Find(name, true).Single();
+        private static RadTreeNode Health(ViewHost<Diagnosis> h) => h.Get<RadTreeView>("radTreeViewDiagnosis").Nodes[0];
 
-        private static RadTreeNode Health(Control view) => Find<RadTreeView>(view, "radTreeViewDiagnosis").Nodes[0];
+        private static RadTreeNode Group(ViewHost<Diagnosis> h, string key) => Health(h).Nodes.Single(n => n.Name == key);
 
-        private static RadTreeNode Group(Control view, string key) => Health(view).Nodes.Single(n => n.Name == key);
-
-        private static RadTreeNode Message(Control view, string group, string text) => Group(view, group).Nodes.Single(n => n.Text == text);
-
-        /// <summary>A click on a node of the navigation tree.</summary>
-        private static void Click(Control view, int page)
-        {
-            var tree = Find<RadTreeView>(view, "radTreeView1");
-            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree,
-                new object[] { new TreeNodeMouseClickEventArgs(tree.Nodes[0].Nodes[page], MouseButtons.Left, 1, 0, 0) });
-        }
+        private static RadTreeNode Message(ViewHost<Diagnosis> h, string group, string text) => Group(h, group).Nodes.Single(n => n.Text == text);
 
         [Fact]
         public void OpensWithOverviewFirstAndMeasurementStatus()
         {
-            var view = Open(new Session(connect: true));
-            Assert.Equal(new[] { "Overview", "Measurement status" }, Find<RadTreeView>(view, "radTreeView1").Nodes[0].Nodes.Select(n => n.Text));
-            Assert.Equal("Diagnosis - Overview", Find<Label>(view, "lblWindowTextName").Text);
-            Assert.True(Find<RadTreeView>(view, "radTreeViewDiagnosis").Visible);
-            Assert.False(Find<ReagentInfo>(view, "reagentInfo1").Visible);
+            using var h = Open(new Session(connect: true));
+            Assert.Equal(new[] { "Overview", "Measurement status" }, h.Get<RadTreeView>("radTreeView1").Nodes[0].Nodes.Select(n => n.Text));
+            Assert.Equal("Diagnosis - Overview", h.Get<Label>("lblWindowTextName").Text);
+            Assert.True(h.Get<RadTreeView>("radTreeViewDiagnosis").Visible);
+            Assert.False(h.Get<ReagentInfo>("reagentInfo1").Visible);
             Assert.Equal(new[] { "Electronics", "Sensor and actuators", "Installation and start-up", "Process", "Operating conditions", "Others" },
-                Health(view).Nodes.Select(n => n.Text));
+                Health(h).Nodes.Select(n => n.Text));
         }
 
         [Fact]
         public void HealthIsOkWithoutMessages()
         {
             var s = new Session(connect: true);
-            var view = Open(s);
-            Assert.Equal("Device health : OK", Health(view).Text);
+            using var h = Open(s);
+            Assert.Equal("Device health : OK", Health(h).Text);
             Assert.Equal("2", s["&&private&&DiagnosisStatus"]);
-            Assert.Equal(46, Health(view).Nodes.SelectMany(g => g.Nodes).Count(n => !n.Visible));
+            Assert.Equal(46, Health(h).Nodes.SelectMany(g => g.Nodes).Count(n => !n.Visible));
         }
 
         [Fact]
         public void AMessageFromTheDeviceShowsUnderItsGroupUntilCleared()
         {
             var s = new Session(connect: true);
-            var view = Open(s);
+            using var h = Open(s);
             s.SetDevice("E_E_HEATING_FAIL", "1");
             s.Dtm.LoadFromDevice();
-            var node = Message(view, "nodeElectronics", "Heater failure");
+            var node = Message(h, "nodeElectronics", "Heater failure");
             Assert.True(node.Visible);
             Assert.Equal(6, node.ImageIndex);
             Assert.Equal(new[] { "Possible cause: The cell heater does not reach its control temperature.", "Suggested action: Check the heater and its wiring." },
                 node.Nodes.Select(n => n.Text));
-            Assert.Equal(6, Group(view, "nodeElectronics").ImageIndex);
-            Assert.Equal(6, Health(view).ImageIndex);
-            Assert.Equal("Device health : Failure", Health(view).Text);
+            Assert.Equal(6, Group(h, "nodeElectronics").ImageIndex);
+            Assert.Equal(6, Health(h).ImageIndex);
+            Assert.Equal("Device health : Failure", Health(h).Text);
             Assert.Equal("6", s["&&private&&DiagnosisStatus"]);
             s.SetDevice("E_E_HEATING_FAIL", "0");
             s.Dtm.LoadFromDevice();
             Assert.False(node.Visible);
-            Assert.Equal("Device health : OK", Health(view).Text);
+            Assert.Equal("Device health : OK", Health(h).Text);
             Assert.Equal("2", s["&&private&&DiagnosisStatus"]);
         }
 
@@ -90,43 +69,43 @@ namespace Tests
             var s = new Session();
             s.SetDevice("E_E_EMPTY_REAGENT_2", "1");
             s.Dtm.Connect();
-            var view = Open(s);
-            Assert.True(Message(view, "nodeOperatingConditions", "Reagent 2 empty").Visible);
-            Assert.Equal("Device health : Maintenance required", Health(view).Text);
+            using var h = Open(s);
+            Assert.True(Message(h, "nodeOperatingConditions", "Reagent 2 empty").Visible);
+            Assert.Equal("Device health : Maintenance required", Health(h).Text);
         }
 
         [Fact]
         public void MeasurementStatusShowsTheLiveValuesByLayout()
         {
             var s = new Session(connect: true);
-            var view = Open(s);
-            Click(view, 1);
-            Assert.True(Find<ReagentInfo>(view, "reagentInfo1").Visible);
-            Assert.Equal("Diagnosis - Measurement status", Find<Label>(view, "lblWindowTextName").Text);
+            using var h = Open(s);
+            h.Get<RadTreeView>("radTreeView1").ClickNode("Measurement status");
+            Assert.True(h.Get<ReagentInfo>("reagentInfo1").Visible);
+            Assert.Equal("Diagnosis - Measurement status", h.Get<Label>("lblWindowTextName").Text);
             Assert.Equal("12.34", s["COLOUR_LED_CURRENT_DISP"]);
             Assert.Equal("23.5", s["AZ_CONTROL_TEMPERATURE_DIA_DISP"]);
-            Assert.Equal("8.40", Find<DTGLabelTextUnit>(view, "txtCurrentOutput1").Controls.OfType<TextBox>().Single().Text);
-            Assert.False(Find<Control>(view, "txtStream2Ratio").Visible);
+            Assert.Equal("8.40", h.Text("CURRENT_VALUE_1").Shown());
+            Assert.False(h.Get<Control>("txtStream2Ratio").Visible);
             s.SetDevice("NO_STREAMS", "2");
             s.SetDevice("TEMPERATURE_UNITS", "1");
             s.Dtm.LoadFromDevice();
             s.SetDevice("AZ_CONTROL_TEMPERATURE_DIA", "2500");
             s.Dtm.LoadFromDevice();
             Assert.Equal("77", s["AZ_CONTROL_TEMPERATURE_DIA_DISP"]);
-            Assert.True(Find<Control>(view, "txtStream2Ratio").Visible);
-            Assert.False(Find<Control>(view, "txtStream3Ratio").Visible);
+            Assert.True(h.Get<Control>("txtStream2Ratio").Visible);
+            Assert.False(h.Get<Control>("txtStream3Ratio").Visible);
             s.SetDevice("INSTRUMENT_TYPE", "1");
             s.Dtm.LoadFromDevice();
-            Assert.False(Find<Control>(view, "grpDilutionRatio").Visible);
-            Assert.Equal("Sample", Find<DTGLabelTextUnit>(view, "txtSample1").Controls.OfType<Label>().First().Text);
+            Assert.False(h.Get<Control>("grpDilutionRatio").Visible);
+            Assert.Equal("Sample", h.Get<DTGLabelTextUnit>("txtSample1").Controls.OfType<Label>().First().Text);
         }
 
         [Fact]
         public void CloseHelpAboutPrintAndLanguageWork()
         {
             var s = new Session(connect: true);
-            var view = Open(s);
-            var header = Find<DTGHeaderBar>(view, "dtgHeaderBar1");
+            using var h = Open(s);
+            var header = h.Get<DTGHeaderBar>("dtgHeaderBar1");
             header.HelpDTMToolStripMenuItem.PerformClick();
             Assert.Contains("topic 1074", Dlg.Asked.Last());
             header.AboutToolStripMenuItem.PerformClick();
@@ -135,13 +114,11 @@ namespace Tests
             header.PrintToolStripMenuItem.PerformClick();
             Assert.Equal(prints + 1, Application.OpenForms.OfType<DTMPrintView>().Count());
             s.Dtm.CountryCode = 1031;
-            Assert.Equal("Diagnose - Übersicht", Find<Label>(view, "lblWindowTextName").Text);
-            Assert.Equal("Gerätezustand : OK", Health(view).Text);
-            Assert.Equal("Probe 1", Find<DTGLabelTextUnit>(view, "txtSample1").Controls.OfType<Label>().First().Text);
-            string closed = null;
-            s.Dtm.CloseRequested += (o, id) => closed = id;
+            Assert.Equal("Diagnose - Übersicht", h.Get<Label>("lblWindowTextName").Text);
+            Assert.Equal("Gerätezustand : OK", Health(h).Text);
+            Assert.Equal("Probe 1", h.Get<DTGLabelTextUnit>("txtSample1").Controls.OfType<Label>().First().Text);
             header.CloseToolStripMenuItem.PerformClick();
-            Assert.Equal("diagnosis", closed);
+            Assert.Equal(1, h.Closes);
         }
 
         [Theory]
@@ -152,10 +129,10 @@ namespace Tests
         public void EachNamurLevelGivesItsHealthTextAndStatus(string item, int icon, string text, DeviceDiagnosisStatus status)
         {
             var s = new Session(connect: true);
-            var view = Open(s);
+            using var h = Open(s);
             s[item] = "1";
-            Assert.Equal(icon, Health(view).ImageIndex);
-            Assert.Equal("Device health : " + text, Health(view).Text);
+            Assert.Equal(icon, Health(h).ImageIndex);
+            Assert.Equal("Device health : " + text, Health(h).Text);
             Assert.Equal(((int)status).ToString(), s["&&private&&DiagnosisStatus"]);
         }
 
@@ -163,20 +140,20 @@ namespace Tests
         public void TheWorstIconRollsUpToGroupAndHealth()
         {
             var s = new Session(connect: true);
-            var view = Open(s);
+            using var h = Open(s);
             s["MEDIA_CARD_FULL"] = "1";
             s["E_E_ON_BOARD_TEMP_HIGH"] = "1";
             s["E_E_STATE_PRIME"] = "1";
-            Assert.Equal(4, Group(view, "nodeElectronics").ImageIndex);
-            Assert.Equal(5, Group(view, "nodeInstallation").ImageIndex);
-            Assert.Equal(2, Group(view, "nodeProcess").ImageIndex);
-            Assert.Equal(5, Health(view).ImageIndex);
+            Assert.Equal(4, Group(h, "nodeElectronics").ImageIndex);
+            Assert.Equal(5, Group(h, "nodeInstallation").ImageIndex);
+            Assert.Equal(2, Group(h, "nodeProcess").ImageIndex);
+            Assert.Equal(5, Health(h).ImageIndex);
             s["E_E_STATE_PRIME"] = "0";
-            Assert.Equal(2, Group(view, "nodeInstallation").ImageIndex);
-            Assert.Equal("Device health : Out of specification", Health(view).Text);
+            Assert.Equal(2, Group(h, "nodeInstallation").ImageIndex);
+            Assert.Equal("Device health : Out of specification", Health(h).Text);
             s["E_E_ON_BOARD_TEMP_HIGH"] = "0";
-            Assert.Equal(3, Group(view, "nodeElectronics").ImageIndex);
-            Assert.Equal("Device health : Maintenance required", Health(view).Text);
+            Assert.Equal(3, Group(h, "nodeElectronics").ImageIndex);
+            Assert.Equal("Device health : Maintenance required", Health(h).Text);
         }
 
         [Theory]

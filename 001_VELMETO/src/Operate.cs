@@ -13,7 +13,6 @@ using System.Runtime.InteropServices;
 using DRAVEVIO.DTM500.Library;
 using Jigfdt.Fdt100;
 using Telerik.WinControls.UI;
-using Telerik.WinControls;
 
 
 

@@ -18,29 +18,29 @@ namespace VELMETO
         private void InitializeComponent()
         {
             this.grpStream1 = new System.Windows.Forms.GroupBox();
-            this.txtAverage1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMinimum1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMaximum1 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.txtAverage1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMinimum1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMaximum1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.grpStream2 = new System.Windows.Forms.GroupBox();
-            this.txtAverage2 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMinimum2 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMaximum2 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.txtAverage2 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMinimum2 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMaximum2 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.grpStream6 = new System.Windows.Forms.GroupBox();
-            this.txtAverage6 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMinimum6 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMaximum6 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.txtAverage6 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMinimum6 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMaximum6 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.grpStream5 = new System.Windows.Forms.GroupBox();
-            this.txtAverage5 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMinimum5 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMaximum5 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.txtAverage5 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMinimum5 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMaximum5 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.grpStream4 = new System.Windows.Forms.GroupBox();
-            this.txtAverage4 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMinimum4 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMaximum4 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.txtAverage4 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMinimum4 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMaximum4 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.grpStream3 = new System.Windows.Forms.GroupBox();
-            this.txtAverage3 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMinimum3 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMaximum3 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.txtAverage3 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMinimum3 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMaximum3 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.grpStream1.SuspendLayout();
             this.grpStream2.SuspendLayout();
             this.grpStream6.SuspendLayout();
@@ -96,7 +96,7 @@ namespace VELMETO
             this.txtAverage1.RegisterStatusText = false;
             this.txtAverage1.RegisterStatusUnit = false;
             this.txtAverage1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtAverage1.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtAverage1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtAverage1.SetPrecision = 2;
             this.txtAverage1.ShowIcon = true;
             this.txtAverage1.Size = new System.Drawing.Size(253, 20);
@@ -149,7 +149,7 @@ namespace VELMETO
             this.txtMinimum1.RegisterStatusText = false;
             this.txtMinimum1.RegisterStatusUnit = false;
             this.txtMinimum1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMinimum1.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMinimum1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMinimum1.SetPrecision = 2;
             this.txtMinimum1.ShowIcon = true;
             this.txtMinimum1.Size = new System.Drawing.Size(253, 20);
@@ -202,7 +202,7 @@ namespace VELMETO
             this.txtMaximum1.RegisterStatusText = false;
             this.txtMaximum1.RegisterStatusUnit = false;
             this.txtMaximum1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMaximum1.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMaximum1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMaximum1.SetPrecision = 2;
             this.txtMaximum1.ShowIcon = true;
             this.txtMaximum1.Size = new System.Drawing.Size(253, 20);
@@ -267,7 +267,7 @@ namespace VELMETO
             this.txtAverage2.RegisterStatusText = false;
             this.txtAverage2.RegisterStatusUnit = false;
             this.txtAverage2.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtAverage2.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtAverage2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtAverage2.SetPrecision = 2;
             this.txtAverage2.ShowIcon = true;
             this.txtAverage2.Size = new System.Drawing.Size(253, 20);
@@ -320,7 +320,7 @@ namespace VELMETO
             this.txtMinimum2.RegisterStatusText = false;
             this.txtMinimum2.RegisterStatusUnit = false;
             this.txtMinimum2.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMinimum2.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMinimum2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMinimum2.SetPrecision = 2;
             this.txtMinimum2.ShowIcon = true;
             this.txtMinimum2.Size = new System.Drawing.Size(253, 20);
@@ -373,7 +373,7 @@ namespace VELMETO
             this.txtMaximum2.RegisterStatusText = false;
             this.txtMaximum2.RegisterStatusUnit = false;
             this.txtMaximum2.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMaximum2.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMaximum2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMaximum2.SetPrecision = 2;
             this.txtMaximum2.ShowIcon = true;
             this.txtMaximum2.Size = new System.Drawing.Size(253, 20);
@@ -438,7 +438,7 @@ namespace VELMETO
             this.txtAverage6.RegisterStatusText = false;
             this.txtAverage6.RegisterStatusUnit = false;
             this.txtAverage6.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtAverage6.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtAverage6.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtAverage6.SetPrecision = 2;
             this.txtAverage6.ShowIcon = true;
             this.txtAverage6.Size = new System.Drawing.Size(253, 20);
@@ -491,7 +491,7 @@ namespace VELMETO
             this.txtMinimum6.RegisterStatusText = false;
             this.txtMinimum6.RegisterStatusUnit = false;
             this.txtMinimum6.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMinimum6.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMinimum6.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMinimum6.SetPrecision = 2;
             this.txtMinimum6.ShowIcon = true;
             this.txtMinimum6.Size = new System.Drawing.Size(253, 20);
@@ -544,7 +544,7 @@ namespace VELMETO
             this.txtMaximum6.RegisterStatusText = false;
             this.txtMaximum6.RegisterStatusUnit = false;
             this.txtMaximum6.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMaximum6.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMaximum6.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMaximum6.SetPrecision = 2;
             this.txtMaximum6.ShowIcon = true;
             this.txtMaximum6.Size = new System.Drawing.Size(253, 20);
@@ -609,7 +609,7 @@ namespace VELMETO
             this.txtAverage5.RegisterStatusText = false;
             this.txtAverage5.RegisterStatusUnit = false;
             this.txtAverage5.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtAverage5.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtAverage5.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtAverage5.SetPrecision = 2;
             this.txtAverage5.ShowIcon = true;
             this.txtAverage5.Size = new System.Drawing.Size(253, 20);
@@ -662,7 +662,7 @@ namespace VELMETO
             this.txtMinimum5.RegisterStatusText = false;
             this.txtMinimum5.RegisterStatusUnit = false;
             this.txtMinimum5.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMinimum5.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMinimum5.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMinimum5.SetPrecision = 2;
             this.txtMinimum5.ShowIcon = true;
             this.txtMinimum5.Size = new System.Drawing.Size(253, 20);
@@ -715,7 +715,7 @@ namespace VELMETO
             this.txtMaximum5.RegisterStatusText = false;
             this.txtMaximum5.RegisterStatusUnit = false;
             this.txtMaximum5.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMaximum5.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMaximum5.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMaximum5.SetPrecision = 2;
             this.txtMaximum5.ShowIcon = true;
             this.txtMaximum5.Size = new System.Drawing.Size(253, 20);
@@ -780,7 +780,7 @@ namespace VELMETO
             this.txtAverage4.RegisterStatusText = false;
             this.txtAverage4.RegisterStatusUnit = false;
             this.txtAverage4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtAverage4.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtAverage4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtAverage4.SetPrecision = 2;
             this.txtAverage4.ShowIcon = true;
             this.txtAverage4.Size = new System.Drawing.Size(253, 20);
@@ -833,7 +833,7 @@ namespace VELMETO
             this.txtMinimum4.RegisterStatusText = false;
             this.txtMinimum4.RegisterStatusUnit = false;
             this.txtMinimum4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMinimum4.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMinimum4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMinimum4.SetPrecision = 2;
             this.txtMinimum4.ShowIcon = true;
             this.txtMinimum4.Size = new System.Drawing.Size(253, 20);
@@ -886,7 +886,7 @@ namespace VELMETO
             this.txtMaximum4.RegisterStatusText = false;
             this.txtMaximum4.RegisterStatusUnit = false;
             this.txtMaximum4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMaximum4.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMaximum4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMaximum4.SetPrecision = 2;
             this.txtMaximum4.ShowIcon = true;
             this.txtMaximum4.Size = new System.Drawing.Size(253, 20);
@@ -951,7 +951,7 @@ namespace VELMETO
             this.txtAverage3.RegisterStatusText = false;
             this.txtAverage3.RegisterStatusUnit = false;
             this.txtAverage3.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtAverage3.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtAverage3.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtAverage3.SetPrecision = 2;
             this.txtAverage3.ShowIcon = true;
             this.txtAverage3.Size = new System.Drawing.Size(253, 20);
@@ -1004,7 +1004,7 @@ namespace VELMETO
             this.txtMinimum3.RegisterStatusText = false;
             this.txtMinimum3.RegisterStatusUnit = false;
             this.txtMinimum3.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMinimum3.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMinimum3.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMinimum3.SetPrecision = 2;
             this.txtMinimum3.ShowIcon = true;
             this.txtMinimum3.Size = new System.Drawing.Size(253, 20);
@@ -1057,7 +1057,7 @@ namespace VELMETO
             this.txtMaximum3.RegisterStatusText = false;
             this.txtMaximum3.RegisterStatusUnit = false;
             this.txtMaximum3.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMaximum3.SetIcon = ABB.DTM500.Library.ParameterIcon.None;
+            this.txtMaximum3.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtMaximum3.SetPrecision = 2;
             this.txtMaximum3.ShowIcon = true;
             this.txtMaximum3.Size = new System.Drawing.Size(253, 20);
@@ -1106,28 +1106,28 @@ namespace VELMETO
         #endregion
 
         private System.Windows.Forms.GroupBox grpStream1;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtAverage1;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMinimum1;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMaximum1;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAverage1;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMinimum1;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMaximum1;
         private System.Windows.Forms.GroupBox grpStream2;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtAverage2;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMinimum2;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMaximum2;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAverage2;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMinimum2;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMaximum2;
         private System.Windows.Forms.GroupBox grpStream6;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtAverage6;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMinimum6;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMaximum6;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAverage6;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMinimum6;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMaximum6;
         private System.Windows.Forms.GroupBox grpStream5;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtAverage5;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMinimum5;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMaximum5;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAverage5;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMinimum5;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMaximum5;
         private System.Windows.Forms.GroupBox grpStream4;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtAverage4;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMinimum4;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMaximum4;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAverage4;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMinimum4;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMaximum4;
         private System.Windows.Forms.GroupBox grpStream3;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtAverage3;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMinimum3;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMaximum3;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAverage3;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMinimum3;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMaximum3;
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace VELMETO
 {
@@ -50,17 +50,17 @@ namespace VELMETO
             grpStream6.Visible = false;
             switch (Nostreams)
             {
-                case (int)EnumStreams.One:
+                case (int)Constants.STREAMVALUES.STREAM1:
                     grpStream1.Visible = true;
                     grpStream2.Visible = false;
                     grpStream3.Visible = false;
                     break;
-                case (int)EnumStreams.Two:
+                case (int)Constants.STREAMVALUES.STREAM2:
                     grpStream1.Visible = true;
                     grpStream2.Visible = true;
                     grpStream3.Visible = false;
                     break;
-                case (int)EnumStreams.Three:
+                case (int)Constants.STREAMVALUES.STREAM3:
                     grpStream1.Visible = true;
                     grpStream2.Visible = true;
                     grpStream3.Visible = true;
@@ -165,9 +165,7 @@ namespace VELMETO
             // written at all.
             if (_DtgItems.Register(DataTypeId.Date, "STATISTICS_TIME_DATE", false, DTGSVItemType.AppleDependent) != null)
             {
-                // "hh" is the 12-hour clock with no AM/PM marker, so a reset at 01:00 and one at
-                // 13:00 produce the same text.
-                _DtgItems.PutItemValue("STATISTICS_TIME_DATE", timeofReset.ToString("MM-dd-yyyy hh:mm:ss"));
+                _DtgItems.PutItemValue("STATISTICS_TIME_DATE", timeofReset.ToString("MM-dd-yyyy HH:mm:ss"));
                 _DtgItems.UnRegister(_DtgItems.GetItemByName("STATISTICS_TIME_DATE"));
             }
         }
@@ -275,7 +273,7 @@ namespace VELMETO
 
         }
 
-        void IResource.UpdateParameterDataState(string ObjectName, ABB.DTM500.Library.DataState ParameterState)
+        void IResource.UpdateParameterDataState(string ObjectName, DRAVEVIO.DTM500.Library.DataState ParameterState)
         {
             
         }

@@ -118,6 +118,22 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Whether a section of a menu is a submenu of its own.</summary>
         public bool CheckForMenuItem(string section) => Manager.Owner.MenuData(section) != null;
 
+        /// <summary>
+        /// The DTM's observe objects, in order: the entries Object1, Object2, ... of the menu
+        /// file's section ObserveObjects, each "caption id;text id;value item;unit item;precision".
+        /// </summary>
+        public ObserveObject_struct[] GetObserveObjects()
+        {
+            var objects = new List<ObserveObject_struct>();
+            var data = Manager.Owner.MenuData("ObserveObjects");
+            for (int n = 1; data?["Object" + n] is string entry; n++)
+            {
+                var f = entry.Split(';');
+                objects.Add(new ObserveObject_struct { CaptionId = f[0], TextId = f[1], ObjectNameValue = f[2], ObjectNameUnit = f[3], Precision = int.Parse(f[4]) });
+            }
+            return objects.ToArray();
+        }
+
         public void Dispose()
         {
             foreach (var item in _items.Values.ToList()) UnRegister(item);

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+
+namespace VELMETO
+{
+    /// <summary>
+    /// The "Trend" page of Operate: while it is shown, it reads every second the measured value of
+    /// each stream that TREND_FILTER names ("1;2;...;n;", the observe objects' numbers) and draws
+    /// them over the time since it was shown.
+    /// </summary>
+    public sealed class OperateTrend : UserControl
+    {
+        private const string _COMPONENT_NAME = "DRAVEVIO AW630 DP Trend";
+        private static readonly Color[] _Colors = { Color.Blue, Color.Red, Color.Green };
+        private readonly Timer _timer = new Timer { Interval = 1000 };
+        private readonly List<int> _streams = new List<int>();
+        private readonly List<float[]> _samples = new List<float[]>();
+        private ObserveObject_struct[] _objects;
+
+        public OperateTrend()
+        {
+            DoubleBuffered = true;
+            _timer.Tick += (sender, e) => Sample();
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            _timer.Enabled = Visible;
+            if (Visible)
+            {
+                _samples.Clear();
+                Sample();
+            }
+        }
+
+        /// <summary>
+        /// Reads the streams that TREND_FILTER names and their values through the item manager of
+        /// the view that hosts this page (DTMHelper.objSvItems).
+        /// </summary>
+        private void Sample()
+        {
+            try
+            {
+                DTGSVItems items = DTMHelper.objSvItems;
+                if (items == null)
+                {
+                    return;
+                }
+                string filter = "";
+                items.AppletItemManager.fncGetStringValue(DTMHelper.GetItemHandle(Constants.SVD_TREND_FILTER, items), ref filter);
+                _objects = items.GetObserveObjects();
+                _streams.Clear();
+                foreach (string id in (filter ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    _streams.Add(Convert.ToInt32(id, System.Globalization.CultureInfo.InvariantCulture));
+                }
+                float[] values = new float[_objects.Length];
+                foreach (int stream in _streams)
+                {
+                    items.AppletItemManager.fncGetFloatValue(DTMHelper.GetItemHandle(_objects[stream - 1].ObjectNameValue, items), ref values[stream - 1]);
+                }
+                _samples.Add(values);
+                Invalidate();
+            }
+            catch (Exception ex)
+            {
+                DebugTrace.LogError(_COMPONENT_NAME, "Exception:" + ex.Message);
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Rectangle plot = new Rectangle(50, 30, Width - 70, Height - 60);
+            e.Graphics.FillRectangle(Brushes.White, plot);
+            e.Graphics.DrawRectangle(Pens.Black, plot);
+            if (_samples.Count == 0 || _streams.Count == 0)
+            {
+                return;
+            }
+            float max = 0;
+            foreach (float[] values in _samples)
+            {
+                foreach (int stream in _streams)
+                {
+                    max = Math.Max(max, values[stream - 1]);
+                }
+            }
+            max = max > 0 ? max * 1.2f : 1;
+            int span = Math.Max(60, _samples.Count);
+            e.Graphics.DrawString(max.ToString("F2"), Font, Brushes.Black, 2, plot.Top);
+            e.Graphics.DrawString("0", Font, Brushes.Black, 30, plot.Bottom - 10);
+            e.Graphics.DrawString(span + " s", Font, Brushes.Black, plot.Right - 30, plot.Bottom + 4);
+            for (int s = 0; s < _streams.Count; s++)
+            {
+                int stream = _streams[s];
+                Pen pen = new Pen(_Colors[(stream - 1) % _Colors.Length], 2);
+                e.Graphics.DrawString(DTMHelper.objAlwaysView.LoadResString(_objects[stream - 1].CaptionId), Font, pen.Brush, plot.Left + s * 100, 8);
+                for (int i = 1; i < _samples.Count; i++)
+                {
+                    e.Graphics.DrawLine(pen,
+                        plot.Left + (i - 1) * plot.Width / span, plot.Bottom - _samples[i - 1][stream - 1] / max * plot.Height,
+                        plot.Left + i * plot.Width / span, plot.Bottom - _samples[i][stream - 1] / max * plot.Height);
+                }
+                pen.Dispose();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _timer.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -36,9 +36,6 @@ namespace VELMETO
             // manager. ShowHelp still needs _SvItems and _AlwaysView, which exist only after Init.
             this._Help = new DRAVEVIO.DTM500.Library.DlgHelp();
 
-            // The same handlers are also attached in InitializeComponent for PrintButtonClick and
-            // HelpButtonClick. Attaching them again here means one print or help click runs its
-            // handler twice.
             this.dtgHeaderBar1.IdentficationToolStripMenuItem.Click += new EventHandler(this.dTMIdentficationToolStripMenuItem_Click);
             this.dtgHeaderBar1.NavigationToolStripMenuItem.Click += new EventHandler(this.dTMNaviagationToolStripMenuItem_Click);
             // Both menu items start checked to match CheckNavigationButton and
@@ -48,10 +45,8 @@ namespace VELMETO
             this.dtgHeaderBar1.IdentficationToolStripMenuItem.Checked = true;
             this.dtgHeaderBar1.ToolBarToolStripMenuItem.Click += new EventHandler(this.dTMToolBarToolStripMenuItem_Click);
             this.dtgHeaderBar1.HelpDTMToolStripMenuItem.Click += new EventHandler(this.dTMHelpDTMToolStripMenuItem_Click);
-            this.dtgHeaderBar1.HelpButtonClick += new EventHandler(this.dTMHelpDTMToolStripMenuItem_Click);
             dtgHeaderBar1.EnableButtonOptions = false;
             dtgHeaderBar1.VisibleButtonOptions = false;
-            this.dtgHeaderBar1.PrintButtonClick += new EventHandler(dtgHeaderBar1_PrintButtonClick);
             this.dtgHeaderBar1.PrintToolStripMenuItem.Click += new EventHandler(dtgHeaderBar1_PrintButtonClick);
             this.dtgHeaderBar1.CloseToolStripMenuItem.Click += new EventHandler(dTMCloseToolStripMenuItem_Click);
             this.dtgHeaderBar1.NewToolStripMenuItem.Visible = false;
@@ -138,7 +133,7 @@ namespace VELMETO
         /// </summary>
         private bool _Connected;
         /// <summary>
-        /// Stores the name of the window within the dtm
+        /// Stores the resource id of the window within the dtm
         /// </summary>
         private string _Window;
         /// <summary>
@@ -1146,7 +1141,7 @@ namespace VELMETO
             this.operateTrend1.Visible = false;
             this.opert_CurrentReadings1.Visible = false;
             opert_statistics1.Visible = false;
-            _Window = _AlwaysView.LoadResString("DTM_OPA_OBSERVE");
+            _Window = "DTM_OPA_OBSERVE";
             dtglblWindowName.Text = _AlwaysView.LoadResString("DTM_OPERATE") + _AlwaysView.LoadResString("DTM_SEPERATOR") + _AlwaysView.LoadResString("DTM_OPA_OBSERVE");
         }
 
@@ -1157,7 +1152,7 @@ namespace VELMETO
             observe1.Visible = false;
             opert_CurrentReadings1.Visible = false;
             opert_statistics1.Visible = false;
-            _Window = _AlwaysView.LoadResString("DTM_OPA_TREND");
+            _Window = "DTM_OPA_TREND";
             dtglblWindowName.Text = _AlwaysView.LoadResString("DTM_OPERATE") + _AlwaysView.LoadResString("DTM_SEPERATOR") + _AlwaysView.LoadResString("DTM_OPA_TREND");
         }
 
@@ -1172,7 +1167,7 @@ namespace VELMETO
             opert_CurrentReadings1.ApplyResources(_AlwaysView, objIExposed);
             opert_CurrentReadings1.Visible = true;
             opert_statistics1.Visible = false;
-            _Window = _AlwaysView.LoadResString("DTM_OPA_CURRENTREADINGS");
+            _Window = "DTM_OPA_CURRENTREADINGS";
             dtglblWindowName.Text = _AlwaysView.LoadResString("DTM_OPERATE") + _AlwaysView.LoadResString("DTM_SEPERATOR") + _AlwaysView.LoadResString("DTM_OPA_CURRENTREADINGS");
         }
         private void ShowStatistics()
@@ -1185,7 +1180,7 @@ namespace VELMETO
             opert_statistics1.ApplyResources(_AlwaysView);
             opert_statistics1.SetAlwaysViewObject(_AlwaysView);
             opert_statistics1.Visible = true;
-            _Window = _AlwaysView.LoadResString("DTM_OPA_STATISTICS");
+            _Window = "DTM_OPA_STATISTICS";
             dtglblWindowName.Text = _AlwaysView.LoadResString("DTM_OPERATE") + _AlwaysView.LoadResString("DTM_SEPERATOR") + _AlwaysView.LoadResString("DTM_OPA_STATISTICS");
         }
 
@@ -1222,8 +1217,7 @@ namespace VELMETO
 
         /// <summary>
         /// Button text is given as a resource key, which the button control is expected to resolve.
-        /// The window label only tells Trend from everything else, and every other window is
-        /// labelled Observe.
+        /// The window label names the page shown, in the current language.
         /// </summary>
         private void RefreshStrings()
         {
@@ -1231,14 +1225,7 @@ namespace VELMETO
 
             // Refresh label which shows name of window
             string strWindowName;
-            if (_Window == _AlwaysView.LoadResString("DTM_TREND"))
-            {
-                strWindowName = _AlwaysView.LoadResString("DTM_OPERATE") + _AlwaysView.LoadResString("DTM_SEPERATOR") + _AlwaysView.LoadResString("DTM_TREND");
-            }
-            else
-            {
-                strWindowName = _AlwaysView.LoadResString("DTM_OPERATE") + _AlwaysView.LoadResString("DTM_SEPERATOR") + _AlwaysView.LoadResString("DTM_OBSERVE");
-            }
+            strWindowName = _AlwaysView.LoadResString("DTM_OPERATE") + _AlwaysView.LoadResString("DTM_SEPERATOR") + _AlwaysView.LoadResString(_Window);
             dtglblWindowName.Text = strWindowName;
         }
 
@@ -1272,7 +1259,7 @@ namespace VELMETO
                 _SvItems.Connect("");
             }
             ShowObserve();
-            SelectNode("DTM_OBSERVE");
+            SelectNode("DTM_OPA_OBSERVE");
             this.Visible = true;
             SetStreamsVisible();
         }

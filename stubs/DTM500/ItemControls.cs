@@ -481,7 +481,7 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    /// <summary>A label that shows the value of the item ObjectNameLabel, or the text LabelTextID.</summary>
+    /// <summary>A label that shows the value of the item ObjectNameLabel, or the text LabelTextID; without either, the text its view sets.</summary>
     public class DTGLabel : Label, IItemBound
     {
         public string Caption { get; set; }
@@ -499,7 +499,7 @@ namespace DRAVEVIO.DTM500.Library
 
         void IItemBound.ShowTexts()
         {
-            if (string.IsNullOrEmpty(ObjectNameLabel)) Text = Handler.Text(string.IsNullOrEmpty(LabelTextID) ? Caption : LabelTextID);
+            if (string.IsNullOrEmpty(ObjectNameLabel) && !string.IsNullOrEmpty(LabelTextID)) Text = Handler.Text(LabelTextID);
         }
 
         void IItemBound.ShowValue()

@@ -37,7 +37,8 @@ namespace VELMETO
                 }
                 Controls.Add(_grpStream[i]);
             }
-            AutoScroll = true;
+            AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
         }
 
         #region Private Class Functions

@@ -1,17 +1,12 @@
 // Stand-in for the DTM framework library: the calls of DTGSVItems that the DTM's function views
 // make on the DTM object (data set and connection calls, closing the view, its help file), and
-// the library's small helpers for those views (help, user action log, observe objects).
+// the library's small helpers for those views (help, user action log).
 using System;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
-    public struct ObserveObject_struct
-    {
-        public string ObjectName;
-    }
-
     public partial class DTGSVItems
     {
         public DTGSVItem Register(DataTypeId type, string name, bool shadow, int group, short cycleTime, DTGSVItemType itemType) => Register(type, name, shadow, group, itemType);
@@ -49,11 +44,6 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>The DTM's help file: its name with ".chm", in the DTM's folder.</summary>
         public string FetchHelpFileName() => Manager.Owner.DtmName.Length == 0 ? "" : Manager.Owner.DtmName + ".chm";
-
-        /// <summary>The objects the observe view shows, as the DTM's menu file names them ([ObserveObjects] Names=...).</summary>
-        public ObserveObject_struct[] GetObserveObjects() =>
-            ((string)Manager.Owner.MenuData("ObserveObjects")?["Names"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
-            .Select(n => new ObserveObject_struct { ObjectName = n.Trim() }).ToArray();
     }
 
     public interface IDlgHelp

@@ -272,11 +272,10 @@ namespace VELMETO
             if (Constants.intTimeFormatValue == 0)
             {
                 format = @"^[0-2]?[0-9](:)[0-5]?[0-9]$";
-                // A five-character value starting with '2' cannot have an hour above 23. If the
-                // first character is not a digit, int.Parse throws.
-                if ((strValue.Length == 5) && (int.Parse(strValue.Substring(0, 1), CultureInfo.CurrentCulture) == 2))
+                // A five-character value starting with '2' cannot have an hour above 23.
+                if ((strValue.Length == 5) && (strValue[0] == '2'))
                 {
-                    if (int.Parse(strValue.Substring(1, 1), CultureInfo.CurrentCulture) > 3)
+                    if (strValue[1] > '3')
                     {
                         return false;
                     }

@@ -33,6 +33,7 @@ namespace Frame
             _dtm.Items.fncRegisterView(alwaysView);
             _dtm.Items.MenusChanged += (s, e) => ShowFunctions();
             _dtm.ItemListChanged += (s, type) => Log("OnItemListChanged(" + type + ")");
+            DTGUserActionLogUtils.Logged += (s, line) => Log("User action: " + line);
 
             var settings = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
             _language.Items.AddRange(new object[] { "1033 en-US", "1031 de-DE" });

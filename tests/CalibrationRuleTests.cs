@@ -1,3 +1,6 @@
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Telerik.WinControls.UI;
 using VELMETO;
 using Xunit;
 
@@ -36,6 +39,64 @@ namespace Tests
         {
             Constants.intTimeFormatValue = 0;
             Assert.Equal(valid, DTMHelper.ValidateTime(time));
+        }
+
+        [Theory]
+        [InlineData("01/01/2000", "00:01", "60")]
+        [InlineData("29/02/2024", "23:59", "762566340")]
+        [InlineData("31/12/2037", "12:00", "1199188800")]
+        public void TheScheduleDateAndTimeAreSecondsSince2000BothWays(string date, string time, string seconds)
+        {
+            using (var c = CalibrationTests.Open())
+            {
+                c.S["CALIBRATION_SCHEDULE_DATE"] = date;
+                c.S["CALIBRATION_SCHEDULE_TIME"] = time;
+                Assert.Equal(seconds, c.S["CALIBRATION_SCHEDULE_DATETIME"]);
+                c.S["CALIBRATION_SCHEDULE_DATETIME"] = "86400";
+                c.S["CALIBRATION_SCHEDULE_DATETIME"] = seconds;
+                Assert.Equal((date, time), (c.S["CALIBRATION_SCHEDULE_DATE"], c.S["CALIBRATION_SCHEDULE_TIME"]));
+            }
+        }
+
+        [Theory]
+        [InlineData("0", "0.25")]
+        [InlineData("1", "0.25")]
+        [InlineData("2", "250")]
+        [InlineData("3", "250")]
+        public void StandardsShowAThousandfoldForTheUnits2And3AndGoBack(string units, string shown)
+        {
+            using (var c = CalibrationTests.Open("MEASUREMENT_UNITS", units))
+            {
+                c.S["CALIBRATION_LOW_STANDARD"] = "0.25";
+                Assert.Equal(shown, c.S["CALIBRATION_LOW_STANDARD_DISP"]);
+                c.S["CALIBRATION_HIGH_STANDARD_DISP"] = shown;
+                Assert.Equal("0.25", c.S["CALIBRATION_HIGH_STANDARD"]);
+            }
+        }
+
+        [Theory]
+        [InlineData("1", true)]
+        [InlineData("3", true)]
+        [InlineData("4", true)]
+        [InlineData("9", true)]
+        [InlineData("0", false)]
+        [InlineData("2", false)]
+        [InlineData("5", false)]
+        [InlineData("14", false)]
+        public void TheIseTypesGetMillivoltCaptionsAndTheOffsetAndSlopeRows(string type, bool ise)
+        {
+            using (var c = CalibrationTests.Open())
+            {
+                c.Get<RadTreeView>("radTreeView1").ClickNode("Perform calibration");
+                c.S["INSTRUMENT_TYPE"] = type;
+                Assert.Equal(ise ? ("mV low", "mV high", "Probe") : ("Optic low", "Optic high", "Detector"),
+                    (CalibrationTests.Label(c.Text("AZ_CALIBRATION_LOW")), CalibrationTests.Label(c.Text("AZ_CALIBRATION_HIGH")), CalibrationTests.Label(c.Text("DETECTOR_MV"))));
+                Assert.Equal((ise, ise), (c.Get<DTGLabelTextUnit>("txtMvoffset").Visible, c.Get<DTGLabelTextUnit>("txtslope").Visible));
+                var time = c.Get<DTGLabelTextUnit>("txtColorTime");
+                var results = c.Get<GroupBox>("grpColorCalib");
+                var above = c.Get<DTGLabelTextUnit>(ise ? "txtMvoffset" : "txtColorGradient");
+                Assert.Equal((above.Bottom + 6, time.Bottom + 6, results.Bottom + 9), (time.Top, results.Height, c.Get<GroupBox>("grpPerformCalibration").Top));
+            }
         }
     }
 }

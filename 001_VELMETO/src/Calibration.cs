@@ -1,14 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using System.ComponentModel;
 using Jigfdt.Fdt100;
-using System.Collections;
 using Telerik.WinControls.UI;
-using System.Diagnostics;
 using System.Runtime.InteropServices;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace VELMETO
 {
@@ -154,12 +150,9 @@ namespace VELMETO
             dtgHeaderBar1.IdentficationToolStripMenuItem.Checked = true;
             dtgHeaderBar1.ToolBarToolStripMenuItem.Click += new EventHandler(dTMToolBarToolStripMenuItem_Click);
             dtgHeaderBar1.HelpDTMToolStripMenuItem.Click += new EventHandler(this.dTMHelpDTMToolStripMenuItem_Click);
-            dtgHeaderBar1.HelpButtonClick += new EventHandler(this.dTMHelpDTMToolStripMenuItem_Click);
             //Added for options
             this.dtgHeaderBar1.EnableButtonOptions = false;
             this.dtgHeaderBar1.VisibleButtonOptions = false;
-            this.dtgHeaderBar1.PrintButtonClick += new EventHandler(this.dtgHeaderBar1_PrintButtonClick);
-            this.dtgHeaderBar1.PrintToolStripMenuItem.Click += new EventHandler(this.dtgHeaderBar1_PrintButtonClick);
             this.dtgHeaderBar1.PrintToolStripMenuItem.Click += new EventHandler(this.dtgHeaderBar1_PrintButtonClick);
             this.dtgHeaderBar1.CloseToolStripMenuItem.Click += new EventHandler(dTMCloseToolStripMenuItem_Click);
             this.dtgHeaderBar1.NewToolStripMenuItem.Visible = false;
@@ -195,7 +188,7 @@ namespace VELMETO
             {
                 _Dlg.DTGErrorMsg(this.Name, SeverityLevel.Warning, _AlwaysView.LoadResString("FDTInvokeIdHdl_FAILED")); // PRQA S 3108 #DebugMessage
             }
-            iRetStat = _AppManager.fncPutStringValue(FDTActiveXViewNameHdl, "ABB.DTM500.Library.DTGAbout");
+            iRetStat = _AppManager.fncPutStringValue(FDTActiveXViewNameHdl, "DRAVEVIO.DTM500.Library.DTGAbout");
             if (iRetStat != GeneralCodes.OK)
             {
                 _Dlg.DTGErrorMsg(this.Name, SeverityLevel.Warning, _AlwaysView.LoadResString("FDTActiveXViewNameHdl_FAILED")); // PRQA S 3108 #DebugMessage
@@ -385,13 +378,11 @@ namespace VELMETO
                 splitContainer1.Panel1Collapsed = false;
                 radTreeView1.ExpandAll();
                 _lastSelectedNode = radTreeView1.Nodes[0];
+                radTreeView1.Nodes[0].Nodes[0].GetParentByDepth(radTreeView1.Nodes[0].Nodes[0].Level - 1).Text = _AlwaysView.LoadResString("Calibration");
             }
-            // This indexes Nodes[0].Nodes[0] even when the child count check above failed, so it
-            // needs at least one child.
-            radTreeView1.Nodes[0].Nodes[0].GetParentByDepth(radTreeView1.Nodes[0].Nodes[0].Level - 1).Text = _AlwaysView.LoadResString("Calibration");
-            ShowOverview();
-            SelectNode("PRM_OVRVW_SETUP");
             ApplyResources();
+            ShowOverview();
+            SelectNode(_AlwaysView.LoadResString("PRM_OVRVW_SETUP"));
             Visible = true;
         }
 
@@ -427,9 +418,7 @@ namespace VELMETO
                     radTreeView1.InvalidateLayout();
                     break;
                 }
-                // Nodes[0] throws when a child has no nodes, so every child reaching this point
-                // must have at least one.
-                if (nodeChild.Nodes[0] != null && nodeChild.Nodes[0].Nodes.Count > 0)
+                if (nodeChild.Nodes.Count > 0)
                 {
                     foreach (RadTreeNode nodeChildChild in nodeChild.Nodes)
                     {
@@ -708,7 +697,7 @@ namespace VELMETO
         /// Destroys the view
         /// </summary>
         /// <returns>ViewResult result</returns>
-        ViewResult ABB.DTM500.Library.IView.Destroy()
+        ViewResult DRAVEVIO.DTM500.Library.IView.Destroy()
         {
             this.Cleanup();
             return ViewResult.Ok;
@@ -718,7 +707,7 @@ namespace VELMETO
         /// Hides the ActiveX control
         /// </summary>
         /// <returns>ViewResult result</returns>
-        ViewResult ABB.DTM500.Library.IView.Hide()
+        ViewResult DRAVEVIO.DTM500.Library.IView.Hide()
         {
             return ViewResult.Ok;
         }
@@ -731,7 +720,7 @@ namespace VELMETO
         /// <param name="lStateInfo">StateInfo Integer.</param>
         /// <param name="lUserlong">Integer for User long</param>
         /// <returns>ViewResult result</returns>
-        ViewResult ABB.DTM500.Library.IView.NotifyChanged(Int32 lAppletItemHandle, Boolean bShadowValue, Int32 lStateInfo, Int32 lUserlong)
+        ViewResult DRAVEVIO.DTM500.Library.IView.NotifyChanged(Int32 lAppletItemHandle, Boolean bShadowValue, Int32 lStateInfo, Int32 lUserlong)
         {
             try
             {
@@ -949,6 +938,18 @@ namespace VELMETO
                             _AppManager.fncPutFloatValue(DTMHelper.GetItemHandle("CALIBRATION_HIGH_STANDARD_DISP", _SvItems), (float)disp2);
                         }
                         break;
+                    case "CALIBRATION_LOW_STANDARD_DISP":
+                    case "CALIBRATION_HIGH_STANDARD_DISP":
+                        {
+                            // An edited standard goes back to its device item, unscaled.
+                            double disp3 = Convert.ToDouble(currentValue, _AlwaysView.CurrentFrameCulture);
+                            if (TempUnits == 2 || TempUnits == 3)
+                            {
+                                disp3 = disp3 / 1000;
+                            }
+                            _SvItems.PutItemValue(dtgAppletItem.ItemName.Replace("_DISP", ""), (float)disp3);
+                        }
+                        break;
                     case "MEASUREMENT_UNITS":
                         TempUnits = Convert.ToInt32(_SvItems.GetItemCurrentValue("MEASUREMENT_UNITS"), _AlwaysView.CurrentFrameCulture);
                         break;
@@ -970,7 +971,7 @@ namespace VELMETO
         /// <param name="lViewHandle">Integer View Handle</param>
         /// <param name="clsAppletItemManager">AppletItem Manager</param>
         /// <returns>ViewResult.Ok when Success, Error when Failed</returns>
-        ViewResult ABB.DTM500.Library.IView.SetAppletItemManagRef(Int32 lViewHandle, IAppletItemManager clsAppletItemManager)
+        ViewResult DRAVEVIO.DTM500.Library.IView.SetAppletItemManagRef(Int32 lViewHandle, IAppletItemManager clsAppletItemManager)
         {
             try
             {
@@ -1039,6 +1040,16 @@ namespace VELMETO
                 {
                     DebugTrace.LogError(Calibration._ComponentName, "Failed to Register SVD_CALIBRATION_HIGH_STANDARD"); // PRQA S 3108 #DebugMessage
                 }
+                // The standards are edited in their display items, registered after the units and
+                // the standards so that they start from the values these give them.
+                if (_SvItems.Register(DataTypeId.FLOATING_POINT, "CALIBRATION_LOW_STANDARD_DISP", false, DTGSVItemType.PUBLIC) == null) // PRQA S 3200 #3rd Party function
+                {
+                    DebugTrace.LogError(Calibration._ComponentName, "Failed to Register SVD_CALIBRATION_LOW_STANDARD_DISP"); // PRQA S 3108 #DebugMessage
+                }
+                if (_SvItems.Register(DataTypeId.FLOATING_POINT, "CALIBRATION_HIGH_STANDARD_DISP", false, DTGSVItemType.PUBLIC) == null) // PRQA S 3200 #3rd Party function
+                {
+                    DebugTrace.LogError(Calibration._ComponentName, "Failed to Register SVD_CALIBRATION_HIGH_STANDARD_DISP"); // PRQA S 3108 #DebugMessage
+                }
                 // CALIBRATION_STATE is the only item registered with the flag true.
                 if (_SvItems.Register(DataTypeId.UNSIGNED_8, "CALIBRATION_STATE", true, DTGSVItemType.PUBLIC) == null) // PRQA S 3200 #3rd Party function
                 {
@@ -1079,7 +1090,7 @@ namespace VELMETO
         /// Shows the ActiveX Control
         /// </summary>
         /// <returns>ViewResult result</returns>
-        ViewResult ABB.DTM500.Library.IView.Show()
+        ViewResult DRAVEVIO.DTM500.Library.IView.Show()
         {
             return ViewResult.Ok;
         }
@@ -1089,20 +1100,20 @@ namespace VELMETO
         /// </summary>
         /// <param name="ResourceId">Resource ID</param>
         /// <returns>Returns Resource String</returns>
-        string ABB.DTM500.Library.IResource.GetTextFromResource(string ResourceId)
+        string DRAVEVIO.DTM500.Library.IResource.GetTextFromResource(string ResourceId)
         {
             // Before Init the resource id itself is returned as its text.
             if (this._AlwaysView == null)
             {
                 return ResourceId;
             }
-            return ((ABB.DTM500.Library.IResource)this._AlwaysView).GetTextFromResource(ResourceId);
+            return ((DRAVEVIO.DTM500.Library.IResource)this._AlwaysView).GetTextFromResource(ResourceId);
         }
 
         /// <summary>
         /// Gets the Launched from MDI.
         /// </summary>
-        bool ABB.DTM500.Library.IResource.IsLaunchedfromMDI
+        bool DRAVEVIO.DTM500.Library.IResource.IsLaunchedfromMDI
         {
             set
             {
@@ -1129,7 +1140,7 @@ namespace VELMETO
         /// <param name="ParameterName">Parameter Name</param>
         /// <param name="ChangedFrom">Changed From</param>
         /// <param name="ChangedTo">Changed To</param>
-        void ABB.DTM500.Library.IResource.PerformAuditTrailVariableEvent(string ParameterName, string ChangedFrom, string ChangedTo)
+        void DRAVEVIO.DTM500.Library.IResource.PerformAuditTrailVariableEvent(string ParameterName, string ChangedFrom, string ChangedTo)
         {
             this._FDTManagerRef.ProcessAuditTrailVariableEvent(ParameterName, ChangedFrom, ChangedTo);
         }
@@ -1139,7 +1150,7 @@ namespace VELMETO
         ///</summary>
         ///<param name="ObjectName"> Parameter name</param>
         ///<param name="ParameterState">Datastate of Particular parameter state</param>
-        void ABB.DTM500.Library.IResource.UpdateParameterDataState(string ObjectName, DataState ParameterState)
+        void DRAVEVIO.DTM500.Library.IResource.UpdateParameterDataState(string ObjectName, DataState ParameterState)
         {
             //Need not Implement.
         }
@@ -1149,13 +1160,13 @@ namespace VELMETO
         /// </summary>
         /// <param name="ResourceId">Resource ID</param>
         /// <returns>Returns resource image</returns>
-        Image ABB.DTM500.Library.IResource.GetImageFromResource(string ResourceId)
+        Image DRAVEVIO.DTM500.Library.IResource.GetImageFromResource(string ResourceId)
         {
             if (this._AlwaysView == null)
             {
                 return null;
             }
-            return ((ABB.DTM500.Library.IResource)this._AlwaysView).GetImageFromResource(ResourceId);
+            return ((DRAVEVIO.DTM500.Library.IResource)this._AlwaysView).GetImageFromResource(ResourceId);
         }
 
         /// <summary>
@@ -1163,19 +1174,19 @@ namespace VELMETO
         /// </summary>
         /// <param name="ResourceId">Resource ID</param>
         /// <returns>Returns icon from resource</returns>
-        Icon ABB.DTM500.Library.IResource.GetIconFromResource(string ResourceId)
+        Icon DRAVEVIO.DTM500.Library.IResource.GetIconFromResource(string ResourceId)
         {
             if (this._AlwaysView == null)
             {
                 return null;
             }
-            return ((ABB.DTM500.Library.IResource)this._AlwaysView).GetIconFromResource(ResourceId);
+            return ((DRAVEVIO.DTM500.Library.IResource)this._AlwaysView).GetIconFromResource(ResourceId);
         }
 
         /// <summary>
         /// Invoke Easy Device Setup Check Event
         /// </summary>
-        void ABB.DTM500.Library.IResource.IsLaunchedFromEasySetUp() //PRQA S 3206 #Void function
+        void DRAVEVIO.DTM500.Library.IResource.IsLaunchedFromEasySetUp() //PRQA S 3206 #Void function
         {
         }
 
@@ -1185,7 +1196,7 @@ namespace VELMETO
         /// <param name="NextControlIndex">NextControlIndex</param>
         /// <param name="IsLastControl">True or false</param>
         /// <param name="IsError">True or false</param>
-        void ABB.DTM500.Library.IResource.NextClickedinEasySetup(ref int NextControlIndex, ref bool IsLastControl, ref bool IsError) //PRQA S 3206 #Void function
+        void DRAVEVIO.DTM500.Library.IResource.NextClickedinEasySetup(ref int NextControlIndex, ref bool IsLastControl, ref bool IsError) //PRQA S 3206 #Void function
         {
         }
 
@@ -1278,7 +1289,7 @@ namespace VELMETO
         /// <summary>
         /// Gets the Context Help ID.
         /// </summary>
-        int ABB.DTM500.Library.IContextHelp.ContextHelpID
+        int DRAVEVIO.DTM500.Library.IContextHelp.ContextHelpID
         {
             get
             {
@@ -1857,7 +1868,7 @@ namespace VELMETO
             this.dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CANCEL";
             this.dtgButtonControl1.Button3Enabled = true;
             this.dtgButtonControl1.Button3Text = "DTGBUTTONCONTROL_APPLY";
-            this.dtgButtonControl1.Button4Enabled = false;
+            this.dtgButtonControl1.Button4Enabled = true;
             this.dtgButtonControl1.Button4Text = "DTGBUTTONCONTROL_CLOSE";
             this.dtgButtonControl1.Location = new System.Drawing.Point(0, 467);
             this.dtgButtonControl1.Margin = new System.Windows.Forms.Padding(4, 0, 0, 4);

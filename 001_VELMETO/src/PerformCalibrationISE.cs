@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 namespace VELMETO
@@ -116,16 +114,16 @@ namespace VELMETO
                 txtMvoffset.Visible = true;
                 txtslope.Visible = true;
                 // Row 6 pixels below the offset box; the group is then sized to end 6 pixels below
-                // it, and the outer group 9 pixels below that. Keep this order, because each
-                // height reads the position set just before.
+                // it, and the perform group placed 9 pixels below that. Keep this order, because
+                // each line reads the position set just before.
                 txtColorTime.Location = new Point(txtMvoffset.Location.X, txtMvoffset.Location.Y + txtMvoffset.Size.Height + 6);
                 grpColorCalib.Height = txtColorTime.Location.Y + txtColorTime.Size.Height + 6;
-                grpPerformCalibration.Height = grpColorCalib.Location.Y + grpColorCalib.Size.Height + 9;
+                grpPerformCalibration.Top = grpColorCalib.Location.Y + grpColorCalib.Size.Height + 9;
             }
             else
             {
                 // The offset and slope rows are hidden here, so the time row moves up under the
-                // gradient row and both groups shrink to match.
+                // gradient row, the group shrinks to match and the perform group moves up.
                 txtMvoffset.Visible = false;
                 txtslope.Visible = false;
                 txtColoropticlow.CaptionLabel = _IAlwaysView.LoadResString("AZ_CALIBRATION_LOW");
@@ -133,7 +131,7 @@ namespace VELMETO
                 txtDetectormv.CaptionLabel = _IAlwaysView.LoadResString("DETECTOR_MV");
                 txtColorTime.Location = new Point(txtColorGradient.Location.X, txtColorGradient.Location.Y + txtColorGradient.Size.Height + 6);
                 grpColorCalib.Height = txtColorTime.Location.Y + txtColorTime.Size.Height + 6;
-                grpPerformCalibration.Height = grpColorCalib.Location.Y + grpColorCalib.Size.Height + 9;
+                grpPerformCalibration.Top = grpColorCalib.Location.Y + grpColorCalib.Size.Height + 9;
             }
          
         }

@@ -72,8 +72,19 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
+    /// <summary>The user-action log: each action a user carries out through a view, with the time and the DTM's tag, for the frame to show.</summary>
     public static class DTGUserActionLogUtils
     {
-        public static void Log(IExposed dtm, string action) => DebugTrace.LogError("User action", action);
+        public static readonly System.Collections.Generic.List<string> Lines = new System.Collections.Generic.List<string>();
+
+        /// <summary>Raised with each logged line.</summary>
+        public static event EventHandler<string> Logged;
+
+        public static void Log(IExposed dtm, string action)
+        {
+            var line = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + ((dtm as Dtm)?.TagName ?? "") + ": " + action;
+            lock (Lines) Lines.Add(line);
+            Logged?.Invoke(dtm, line);
+        }
     }
 }

@@ -110,9 +110,8 @@ namespace Tests
             Assert.Contains("topic 1074", Dlg.Asked.Last());
             header.AboutToolStripMenuItem.PerformClick();
             Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", s["&&private_FDT&&ActiveX_Viewname"]);
-            int prints = Application.OpenForms.OfType<DTMPrintView>().Count();
             header.PrintToolStripMenuItem.PerformClick();
-            Assert.Equal(prints + 1, Application.OpenForms.OfType<DTMPrintView>().Count());
+            Assert.Single(Application.OpenForms.OfType<DTMPrintView>()).Close();
             s.Dtm.CountryCode = 1031;
             Assert.Equal("Diagnose - Übersicht", h.Get<Label>("lblWindowTextName").Text);
             Assert.Equal("Gerätezustand : OK", Health(h).Text);

@@ -103,8 +103,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             foreach (var reg in item.Views.ToArray())
             {
-                if (reg.Shadow != shadow) continue;
-                reg.Item?.RaiseValueChanged(shadow ? item.Shadow : item.Source);
+                if (reg.Shadow == shadow) reg.Item?.RaiseValueChanged(shadow ? item.Shadow : item.Source);
                 if (_views.TryGetValue(reg.ViewHandle, out var view))
                     view.NotifyChanged(item.Handle, shadow, stateInfo, reg.UserLong);
             }

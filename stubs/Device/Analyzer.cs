@@ -36,7 +36,7 @@ namespace Device
         /// <summary>Writes the values of the parameters that the device has; it keeps their ranges.</summary>
         public void Write(IDictionary<string, string> values)
         {
-            var lines = new List<string>();
+            var lines = System.IO.File.ReadAllLines(_file).Where(l => l.StartsWith("#")).ToList();
             foreach (var entry in Lines())
             {
                 var fields = entry.Value;

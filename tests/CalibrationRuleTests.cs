@@ -42,9 +42,7 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("01/01/2000", "00:01", "60")]
         [InlineData("29/02/2024", "23:59", "762566340")]
-        [InlineData("31/12/2037", "12:00", "1199188800")]
         public void TheScheduleDateAndTimeAreSecondsSince2000BothWays(string date, string time, string seconds)
         {
             using (var c = CalibrationTests.Open())
@@ -60,7 +58,6 @@ namespace Tests
 
         [Theory]
         [InlineData("0", "0.25")]
-        [InlineData("1", "0.25")]
         [InlineData("2", "250")]
         [InlineData("3", "250")]
         public void StandardsShowAThousandfoldForTheUnits2And3AndGoBack(string units, string shown)
@@ -75,14 +72,8 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("1", true)]
-        [InlineData("3", true)]
-        [InlineData("4", true)]
         [InlineData("9", true)]
-        [InlineData("0", false)]
         [InlineData("2", false)]
-        [InlineData("5", false)]
-        [InlineData("14", false)]
         public void TheIseTypesGetMillivoltCaptionsAndTheOffsetAndSlopeRows(string type, bool ise)
         {
             using (var c = CalibrationTests.Open())

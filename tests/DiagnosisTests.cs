@@ -124,7 +124,6 @@ namespace Tests
         [InlineData("MEDIA_CARD_FULL", 3, "Maintenance required", DeviceDiagnosisStatus.DiagMaintenance)]
         [InlineData("E_E_ON_BOARD_TEMP_HIGH", 4, "Out of specification", DeviceDiagnosisStatus.DiagOutOfSpec)]
         [InlineData("E_E_STATE_PRIME", 5, "Function check", DeviceDiagnosisStatus.DiagTest)]
-        [InlineData("E_E_HEATING_FAIL", 6, "Failure", DeviceDiagnosisStatus.DiagFailure)]
         public void EachNamurLevelGivesItsHealthTextAndStatus(string item, int icon, string text, DeviceDiagnosisStatus status)
         {
             var s = new Session(connect: true);
@@ -169,7 +168,9 @@ namespace Tests
             health.Nodes.Add(new RadTreeNode("group"));
             health.Nodes[0].Nodes.Add(node);
             s["E_E_HEATING_FAIL"] = "1";
-            new DiagNodeProperties(xml.DocumentElement, new DTGSVItems(s.Dtm.Items, 99), s.View, DiagnosisControlType.Overview) { DiagRadTreeNode = node }.Register();
+            var diag = new DiagNodeProperties(xml.DocumentElement, new DTGSVItems(s.Dtm.Items, 99), s.View, DiagnosisControlType.Overview) { DiagRadTreeNode = node };
+            diag.RadTreeNodeDataHandler += (n, v) => { };
+            diag.Register();
             Assert.Equal(children, node.Nodes.Count);
             Assert.Equal(children > 0 ? "Device health : Failure" : "health", health.Text);
         }

@@ -378,8 +378,10 @@ namespace VELMETO
                 splitContainer1.Panel1Collapsed = false;
                 radTreeView1.ExpandAll();
                 _lastSelectedNode = radTreeView1.Nodes[0];
-                radTreeView1.Nodes[0].Nodes[0].GetParentByDepth(radTreeView1.Nodes[0].Nodes[0].Level - 1).Text = _AlwaysView.LoadResString("Calibration");
             }
+            // This indexes Nodes[0].Nodes[0] even when the child count check above failed, so it
+            // needs at least one child.
+            radTreeView1.Nodes[0].Nodes[0].GetParentByDepth(radTreeView1.Nodes[0].Nodes[0].Level - 1).Text = _AlwaysView.LoadResString("Calibration");
             ApplyResources();
             ShowOverview();
             SelectNode(_AlwaysView.LoadResString("PRM_OVRVW_SETUP"));

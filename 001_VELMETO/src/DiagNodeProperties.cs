@@ -262,7 +262,10 @@ namespace VELMETO
                             diagRadTreeNode.SelectedImageIndex = int.Parse(msgCondition.iconIndex, alwaysView.CurrentFrameCulture);
                             diagRadTreeNode.Visible = true;
 
-                            RadTreeNodeDataHandler?.Invoke(diagRadTreeNode, System.Convert.ToInt32(objDiagValue, alwaysView.CurrentFrameCulture));
+                            // The event is raised without a null check; if nobody subscribed, the
+                            // NullReferenceException is caught below and the parent and health
+                            // updates are skipped.
+                            RadTreeNodeDataHandler(diagRadTreeNode, System.Convert.ToInt32(objDiagValue, alwaysView.CurrentFrameCulture));
                         }
                     }
                 }

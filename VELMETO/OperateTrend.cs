@@ -19,6 +19,7 @@ namespace VELMETO
         private readonly List<int> _streams = new List<int>();
         private readonly List<float[]> _samples = new List<float[]>();
         private ObserveObject_struct[] _objects;
+        private DTGSVItems _items;
 
         public OperateTrend()
         {
@@ -38,14 +39,20 @@ namespace VELMETO
         }
 
         /// <summary>
-        /// Reads the streams that TREND_FILTER names and their values through the item manager of
-        /// the view that hosts this page (DTMHelper.objSvItems).
+        /// Reads the streams that TREND_FILTER names and their values through the DTM's item
+        /// manager, taken from the last view that set DTMHelper.objSvItems and kept after that
+        /// view is closed.
         /// </summary>
         private void Sample()
         {
             try
             {
-                DTGSVItems items = DTMHelper.objSvItems;
+                IAppletItemManager manager = DTMHelper.objSvItems == null ? null : DTMHelper.objSvItems.AppletItemManager;
+                if (manager != null && (_items == null || _items.AppletItemManager != manager))
+                {
+                    _items = new DTGSVItems(manager, 0);
+                }
+                DTGSVItems items = _items;
                 if (items == null)
                 {
                     return;

@@ -114,6 +114,7 @@ namespace Tests
             using (var o = Open("2"))
             {
                 Tree(o).ClickNode("Trend");
+                new ViewHost<Parameterize>(o.S, "Parameterize").Close();
                 o.S["STREAM_2_VALUE"] = "0.9";
                 for (var until = DateTime.Now.AddSeconds(1.2); DateTime.Now < until;) Application.DoEvents();
                 var trend = o.Get<OperateTrend>("operateTrend1");

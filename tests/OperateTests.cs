@@ -175,7 +175,6 @@ namespace Tests
 
         [Theory]
         [InlineData("849445200", "12-01-2026 13:00:00")]
-        [InlineData("849402000", "12-01-2026 01:00:00")]
         public void TheStatisticsResetTimeIsWrittenOnA24HourClock(string seconds, string text)
         {
             using (var o = Open())

@@ -66,10 +66,10 @@ namespace Tests
             }
             using (var p = Open())
             {
-                p.Text("ALARM_RELAY_1_LIMITS_TRIP").Type("1.5");
+                p.Text("CURRENT_OUTPUT_1_THIGH_DISP").Type("12.5");
                 Buttons(p).Press(1);
                 Assert.Equal(new[] { Sync }, Dlg.Asked);
-                Assert.Equal("1.5", p.S.Device("ALARM_RELAY_1_LIMITS_TRIP"));
+                Assert.Equal("12500", p.S.Device("CURRENT_OUTPUT_1_THIGH"));
                 Assert.Equal(1, p.Closes);
             }
         }

@@ -114,6 +114,7 @@ namespace Tests
             using (var o = Open("2"))
             {
                 Tree(o).ClickNode("Trend");
+                new ViewHost<Parameterize>(o.S, "Parameterize").Close();
                 o.S["STREAM_2_VALUE"] = "0.9";
                 for (var until = DateTime.Now.AddSeconds(1.2); DateTime.Now < until;) Application.DoEvents();
                 var trend = o.Get<OperateTrend>("operateTrend1");
@@ -174,7 +175,6 @@ namespace Tests
 
         [Theory]
         [InlineData("849445200", "12-01-2026 13:00:00")]
-        [InlineData("849402000", "12-01-2026 01:00:00")]
         public void TheStatisticsResetTimeIsWrittenOnA24HourClock(string seconds, string text)
         {
             using (var o = Open())

@@ -146,25 +146,27 @@ namespace DRAVEVIO.DTM500.Library
             || double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out number);
     }
 
-    /// <summary>A label, a text box and a unit, laid out by the Left*/Width* settings.</summary>
-    public class DTGIntermediateTextBox : UserControl
+    /// <summary>A label, a field and a unit, laid out by the Left*/Width* settings.</summary>
+    public abstract class DTGLabelledField : UserControl
     {
         protected readonly Label _label = new Label { TextAlign = ContentAlignment.MiddleLeft };
-        protected readonly TextBox _text = new TextBox();
         protected readonly Label _unit = new Label { TextAlign = ContentAlignment.MiddleLeft };
-        private int _leftLabel, _widthLabel = 100, _leftText = 100, _textWidth = 100, _leftUnit = 200, _widthUnit = 40;
+        private int _leftLabel, _widthLabel = 100, _leftField = 100, _fieldWidth = 100, _leftUnit = 200, _widthUnit = 40;
         private bool _visibleLabel = true, _visibleUnit = true;
         private string _captionLabel;
 
-        public DTGIntermediateTextBox()
+        protected DTGLabelledField()
         {
-            Controls.AddRange(new Control[] { _label, _text, _unit });
+            Controls.AddRange(new[] { _label, Field, _unit });
         }
+
+        /// <summary>The text box or drop-down list between the label and the unit.</summary>
+        protected abstract Control Field { get; }
 
         public int LeftLabel { get => _leftLabel; set { _leftLabel = value; PerformLayout(); } }
         public int WidthLabel { get => _widthLabel; set { _widthLabel = value; PerformLayout(); } }
-        public int LeftText { get => _leftText; set { _leftText = value; PerformLayout(); } }
-        public int TextWidth { get => _textWidth; set { _textWidth = value; PerformLayout(); } }
+        protected int LeftField { get => _leftField; set { _leftField = value; PerformLayout(); } }
+        protected int FieldWidth { get => _fieldWidth; set { _fieldWidth = value; PerformLayout(); } }
         public int LeftUnit { get => _leftUnit; set { _leftUnit = value; PerformLayout(); } }
         public int WidthUnit { get => _widthUnit; set { _widthUnit = value; PerformLayout(); } }
         public bool VisibleLabel { get => _visibleLabel; set { _visibleLabel = value; PerformLayout(); } }
@@ -173,6 +175,39 @@ namespace DRAVEVIO.DTM500.Library
         public ContentAlignment AlignmentUnit { get => _unit.TextAlign; set => _unit.TextAlign = value; }
         public string CaptionLabel { get => _captionLabel; set => _label.Text = _captionLabel = value; }
         public string CaptionUnit { get; set; }
+
+        /// <summary>
+        /// The label's text (CaptionLabel, else the label id) and the unit's: the text
+        /// ENUM_&lt;unit item&gt;_&lt;value&gt; of the unit item, else CaptionUnit or the unit id.
+        /// </summary>
+        internal void ShowLabelAndUnit(DTGCtrlItemHandler handler, string labelTextId, string objectNameUnit, string unitTextId)
+        {
+            _label.Text = handler.Text(string.IsNullOrEmpty(CaptionLabel) ? labelTextId : CaptionLabel);
+            var unit = handler.Value(objectNameUnit);
+            _unit.Text = !string.IsNullOrEmpty(objectNameUnit) ? (unit.Length > 0 ? handler.Text("ENUM_" + objectNameUnit + "_" + unit) : "")
+                : handler.Text(string.IsNullOrEmpty(CaptionUnit) ? unitTextId : CaptionUnit);
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            _label.SetBounds(_leftLabel, 0, _widthLabel, Height);
+            Field.SetBounds(_leftField, 0, _fieldWidth, Field.Height);
+            _unit.SetBounds(_leftUnit, 0, _widthUnit, Height);
+            _label.Visible = _visibleLabel;
+            _unit.Visible = _visibleUnit;
+        }
+    }
+
+    /// <summary>A label, a text box and a unit, laid out by the Left*/Width* settings.</summary>
+    public class DTGIntermediateTextBox : DTGLabelledField
+    {
+        protected readonly TextBox _text = new TextBox();
+
+        protected override Control Field => _text;
+
+        public int LeftText { get => LeftField; set => LeftField = value; }
+        public int TextWidth { get => FieldWidth; set => FieldWidth = value; }
         public bool AcceptsReturn { get => _text.AcceptsReturn; set => _text.AcceptsReturn = value; }
         public bool HideSelection { get => _text.HideSelection; set => _text.HideSelection = value; }
         public bool Multiline { get => _text.Multiline; set => _text.Multiline = value; }
@@ -193,16 +228,6 @@ namespace DRAVEVIO.DTM500.Library
         public bool ShowIcon { get; set; }
         public bool SuppressResize { get; set; }
         public int SetPrecision { get; set; }
-
-        protected override void OnLayout(LayoutEventArgs e)
-        {
-            base.OnLayout(e);
-            _label.SetBounds(_leftLabel, 0, _widthLabel, Height);
-            _text.SetBounds(_leftText, 0, _textWidth, _text.Height);
-            _unit.SetBounds(_leftUnit, 0, _widthUnit, Height);
-            _label.Visible = _visibleLabel;
-            _unit.Visible = _visibleUnit;
-        }
     }
 
     /// <summary>
@@ -241,13 +266,7 @@ namespace DRAVEVIO.DTM500.Library
         string IItemBound.Pending { get; set; }
         bool IItemBound.Invalid => !Valid(_text.Text);
 
-        void IItemBound.ShowTexts()
-        {
-            _label.Text = Handler.Text(string.IsNullOrEmpty(CaptionLabel) ? LabelTextId : CaptionLabel);
-            var unit = Handler.Value(ObjectNameUnit);
-            _unit.Text = !string.IsNullOrEmpty(ObjectNameUnit) ? (unit.Length > 0 ? Handler.Text("ENUM_" + ObjectNameUnit + "_" + unit) : "")
-                : Handler.Text(string.IsNullOrEmpty(CaptionUnit) ? UnitTextId : CaptionUnit);
-        }
+        void IItemBound.ShowTexts() => ShowLabelAndUnit(Handler, LabelTextId, ObjectNameUnit, UnitTextId);
 
         void IItemBound.ShowValue()
         {
@@ -280,32 +299,14 @@ namespace DRAVEVIO.DTM500.Library
     }
 
     /// <summary>A label, a drop-down list and a unit, laid out by the Left*/Width* settings.</summary>
-    public class DTGIntermediateComboBox : UserControl
+    public class DTGIntermediateComboBox : DTGLabelledField
     {
-        protected readonly Label _label = new Label { TextAlign = ContentAlignment.MiddleLeft };
         protected readonly ComboBox _combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-        protected readonly Label _unit = new Label { TextAlign = ContentAlignment.MiddleLeft };
-        private int _leftLabel, _widthLabel = 100, _leftCombo = 100, _comboWidth = 100, _leftUnit = 200, _widthUnit = 40;
-        private bool _visibleLabel = true, _visibleUnit = true;
-        private string _captionLabel;
 
-        public DTGIntermediateComboBox()
-        {
-            Controls.AddRange(new Control[] { _label, _combo, _unit });
-        }
+        protected override Control Field => _combo;
 
-        public int LeftLabel { get => _leftLabel; set { _leftLabel = value; PerformLayout(); } }
-        public int WidthLabel { get => _widthLabel; set { _widthLabel = value; PerformLayout(); } }
-        public int LeftCombo { get => _leftCombo; set { _leftCombo = value; PerformLayout(); } }
-        public int ComboWidth { get => _comboWidth; set { _comboWidth = value; PerformLayout(); } }
-        public int LeftUnit { get => _leftUnit; set { _leftUnit = value; PerformLayout(); } }
-        public int WidthUnit { get => _widthUnit; set { _widthUnit = value; PerformLayout(); } }
-        public bool VisibleLabel { get => _visibleLabel; set { _visibleLabel = value; PerformLayout(); } }
-        public bool VisibleUnit { get => _visibleUnit; set { _visibleUnit = value; PerformLayout(); } }
-        public ContentAlignment AlignmentLabel { get => _label.TextAlign; set => _label.TextAlign = value; }
-        public ContentAlignment AlignmentUnit { get => _unit.TextAlign; set => _unit.TextAlign = value; }
-        public string CaptionLabel { get => _captionLabel; set => _label.Text = _captionLabel = value; }
-        public string CaptionUnit { get; set; }
+        public int LeftCombo { get => LeftField; set => LeftField = value; }
+        public int ComboWidth { get => FieldWidth; set => FieldWidth = value; }
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public AutoCompleteSource AutoCompleteSource { get; set; }
         public Color BackColorControl { get => _combo.BackColor; set => _combo.BackColor = value; }
@@ -329,16 +330,6 @@ namespace DRAVEVIO.DTM500.Library
         public bool ShowIcon { get; set; }
         public bool Sorted { get; set; }
         public bool SuppressResize { get; set; }
-
-        protected override void OnLayout(LayoutEventArgs e)
-        {
-            base.OnLayout(e);
-            _label.SetBounds(_leftLabel, 0, _widthLabel, Height);
-            _combo.SetBounds(_leftCombo, 0, _comboWidth, _combo.Height);
-            _unit.SetBounds(_leftUnit, 0, _widthUnit, Height);
-            _label.Visible = _visibleLabel;
-            _unit.Visible = _visibleUnit;
-        }
     }
 
     /// <summary>
@@ -375,13 +366,7 @@ namespace DRAVEVIO.DTM500.Library
         string IItemBound.Pending { get; set; }
         bool IItemBound.Invalid => false;
 
-        void IItemBound.ShowTexts()
-        {
-            _label.Text = Handler.Text(string.IsNullOrEmpty(CaptionLabel) ? LabelTextId : CaptionLabel);
-            var unit = Handler.Value(ObjectNameUnit);
-            _unit.Text = !string.IsNullOrEmpty(ObjectNameUnit) ? (unit.Length > 0 ? Handler.Text("ENUM_" + ObjectNameUnit + "_" + unit) : "")
-                : Handler.Text(string.IsNullOrEmpty(CaptionUnit) ? UnitTextId : CaptionUnit);
-        }
+        void IItemBound.ShowTexts() => ShowLabelAndUnit(Handler, LabelTextId, ObjectNameUnit, UnitTextId);
 
         void IItemBound.ShowValue()
         {

@@ -129,6 +129,11 @@ namespace VELMETO
                 {
                     MakeTree();
                 }
+                // The overview and the measurement status page show the device as it is now.
+                if (_AlwaysView.StartSequence(Constants.SVD_DIAGNOSIS_UPLOAD, true) != GeneralCodes.OK)
+                {
+                    DebugTrace.LogError(_ComponentName, "Error in Starting Sequence " + Constants.SVD_DIAGNOSIS_UPLOAD);
+                }
                 return true;
             }
             catch (NullReferenceException ex)

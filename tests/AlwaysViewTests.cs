@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using VELMETO;
 using Xunit;
@@ -122,6 +124,21 @@ namespace Tests
             s.SetDevice("NO_STREAMS", "2");
             s.Dtm.LoadFromDevice();
             Assert.Equal("2", s["NO_STREAMS"]);
+        }
+
+        [Fact]
+        public void TheFramesAboutAndPrintOpenTheLibrarysViews()
+        {
+            using (var frame = new Frame.FrameForm(new Session().Folder))
+            {
+                frame.Show();
+                frame.Run("About");
+                Assert.Contains("Tag:", Assert.Single(frame.OwnedForms).Controls.OfType<DTGAbout>().Single().Controls[0].Text);
+                frame.Run("Print");
+                var print = Assert.Single(Application.OpenForms.OfType<DTMPrintView>());
+                Assert.NotEmpty(print.Controls.OfType<ListView>().Single().Items);
+                print.Close();
+            }
         }
 
         [Fact]

@@ -64,11 +64,10 @@ namespace Tests
         }
 
         [Fact]
-        public void AMessageSetBeforeOpeningShowsAtOnce()
+        public void OpeningReadsAFaultRaisedOnTheDeviceAfterConnect()
         {
-            var s = new Session();
+            var s = new Session(connect: true);
             s.SetDevice("E_E_EMPTY_REAGENT_2", "1");
-            s.Dtm.Connect();
             using var h = Open(s);
             Assert.True(Message(h, "nodeOperatingConditions", "Reagent 2 empty").Visible);
             Assert.Equal("Device health : Maintenance required", Health(h).Text);

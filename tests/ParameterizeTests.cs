@@ -45,7 +45,10 @@ namespace Tests
                 }
             }
             using (var p = Open(connect: false))
+            {
                 Assert.Equal("Parameterize>Overview - Offline", p.Get<Label>("lblCaption").Text);
+                Assert.Equal(ConnectionState.Offline, p.Get<DTGStatusBar>("dtgStatusBar1").ConnectionState);
+            }
         }
 
         [Fact]
@@ -100,7 +103,7 @@ namespace Tests
         }
 
         [Fact]
-        public void HeaderBarWritesReadsAndSwitchesTheDataSource()
+        public void HeaderBarWritesReadsAndSwitchesTheDataSourceThatTheStatusBarShows()
         {
             using (var p = Open())
             {
@@ -116,9 +119,13 @@ namespace Tests
                 Assert.Equal("1", p.S["&&private&&CurrentSource"]);
                 Assert.True(bar.CheckDataBase && !bar.CheckDevice);
                 Assert.EndsWith("Offline", p.Get<Label>("lblCaption").Text);
+                var status = p.Get<DTGStatusBar>("dtgStatusBar1");
+                Assert.Equal((ConnectionState.Online, DataSource.Database), (status.ConnectionState, status.DataSetSource));
                 bar.Tool("Device").PerformClick();
                 Assert.Equal("2", p.S["&&private&&CurrentSource"]);
                 Assert.True(bar.CheckDevice && !bar.CheckDataBase);
+                p.S.Dtm.Disconnect();
+                Assert.Equal((ConnectionState.Offline, DataSource.Database), (status.ConnectionState, status.DataSetSource));
             }
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for the DTM framework library's view frame controls: the header bar (menu, toolbar,
 // identification line), the status bar and the OK/Cancel/Apply/Close button row. Their texts are
-// resource ids, translated through the view's item handler (the IResource of the view).
+// resource ids, translated through the view's item handler (the IResource of the view); the
+// header bar and the status bar follow their items through it.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -266,9 +267,13 @@ namespace DRAVEVIO.DTM500.Library
             _ident.Text = "  " + Handler.Text(ToolTipTextTag) + ": " + Handler.Value("&&private_PM&&TagName") + "     " + Handler.Text(ToolTipTextDesc) + ": " + Handler.Value("&&private_PM&&Descriptor");
     }
 
-    /// <summary>The status line of a view: connection, data source, user role and progress.</summary>
-    public class DTGStatusBar : UserControl
+    /// <summary>
+    /// The status line of a view: connection, data source, user role and progress. Bound by the
+    /// view's item handler, it follows the connection and data source items.
+    /// </summary>
+    public class DTGStatusBar : UserControl, IItemBound
     {
+        private const string Connect = "&&private&&Connect", CurrentSource = "&&private&&CurrentSource";
         private readonly Label _text = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
         private ConnectionState _connection;
         private DataSource _source;
@@ -295,5 +300,20 @@ namespace DRAVEVIO.DTM500.Library
         public string[] SequenceObjects { get; set; }
 
         private void ShowState() => _text.Text = "  " + _connection + "  |  " + _source;
+
+        DTGCtrlItemHandler IItemBound.Handler { get; set; }
+        IEnumerable<string> IItemBound.ItemNames => new[] { Connect, CurrentSource };
+        string IItemBound.EditItem => null;
+        string IItemBound.Pending { get => null; set { } }
+        bool IItemBound.Invalid => false;
+        void IItemBound.ShowTexts() { }
+
+        void IItemBound.ShowValue()
+        {
+            var handler = ((IItemBound)this).Handler;
+            _connection = handler.Value(Connect) == "1" ? ConnectionState.Online : ConnectionState.Offline;
+            if (int.TryParse(handler.Value(CurrentSource), out int source)) _source = (DataSource)source;
+            ShowState();
+        }
     }
 }

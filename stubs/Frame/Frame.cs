@@ -38,7 +38,8 @@ namespace Frame
             _dtm.Items.fncRegisterView(alwaysView);
             _dtm.Items.MenusChanged += (s, e) => ShowFunctions();
             _dtm.ItemListChanged += (s, type) => Log("OnItemListChanged(" + type + ")");
-            DTGUserActionLogUtils.Logged += (s, line) => Log("User action: " + line);
+            EventHandler<string> logged = (s, line) => Log("User action: " + line);
+            DTGUserActionLogUtils.Logged += logged;
 
             var settings = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 62 };
             _language.Items.AddRange(new object[] { "1033 en-US", "1031 de-DE" });
@@ -84,6 +85,7 @@ namespace Frame
             var timer = new Timer { Interval = 500 };
             timer.Tick += (s, e) => ShowItems();
             timer.Start();
+            Disposed += (s, e) => { timer.Dispose(); DTGUserActionLogUtils.Logged -= logged; };
         }
 
         private Button Button(string text, Action action)
@@ -159,6 +161,11 @@ namespace Frame
                 case "SaveToDevice": Log("SaveToDevice: " + _dtm.SaveToDevice()); break;
                 case "LoadFromDataBase": Log("LoadFromDataBase: " + _dtm.LoadFromDatabase()); break;
                 case "SaveToDataBase": Log("SaveToDataBase: " + _dtm.SaveToDatabase()); break;
+                case "Print":
+                    // As the views' Print button does: the library's print view, registered, shown.
+                    IView print = new DTMPrintView();
+                    if (_dtm.Items.fncRegisterView(print) == GeneralCodes.OK) print.Show();
+                    break;
                 default: OpenView(function); break;
             }
         }

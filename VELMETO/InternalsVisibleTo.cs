@@ -1,2 +1,2 @@
-// The tests reach the DTM's internal diagnosis helpers (DiagNodeProperties, XMLDTMHelper).
+// The tests reach the DTM's internal diagnosis node (DiagNodeProperties).
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]

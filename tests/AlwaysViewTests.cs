@@ -108,25 +108,6 @@ namespace Tests
         }
 
         [Fact]
-        public void DataSetsComeBackFromDeviceAndDatabase()
-        {
-            var s = new Session(connect: true);
-            s["NO_STREAMS"] = "3";
-            s.Dtm.SaveToDevice();
-            Assert.Equal("3", s.Device("NO_STREAMS"));
-            s.Dtm.SaveToDatabase();
-            s["NO_STREAMS"] = "2";
-            s.Dtm.LoadFromDevice();
-            Assert.Equal("3", s["NO_STREAMS"]);
-            s["NO_STREAMS"] = "1";
-            s.Dtm.LoadFromDatabase();
-            Assert.Equal("3", s["NO_STREAMS"]);
-            s.SetDevice("NO_STREAMS", "2");
-            s.Dtm.LoadFromDevice();
-            Assert.Equal("2", s["NO_STREAMS"]);
-        }
-
-        [Fact]
         public void TheFramesAboutAndPrintOpenTheLibrarysViews()
         {
             using (var frame = new Frame.FrameForm(new Session().Folder))

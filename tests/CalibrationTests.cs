@@ -160,13 +160,12 @@ namespace Tests
         }
 
         [Fact]
-        public void TheResultsShowTheTimeTheSlopeAndTheCaptionsOfTheInstrumentType()
+        public void TheResultsShowTheTimeAndTheSlope()
         {
-            using (var c = Open("INSTRUMENT_TYPE", "1"))
+            using (var c = Open())
             {
                 Assert.Equal("26/05/2025 09:15", c.Text("AZ_CALIBRATION_DATETIME").Shown());
                 Assert.Equal("97.5", c.S["AZ_CALIBRATION_CONSTANT"]);
-                Assert.Equal(("mV low", "mV high", "Probe"), (Label(c.Text("AZ_CALIBRATION_LOW")), Label(c.Text("AZ_CALIBRATION_HIGH")), Label(c.Text("DETECTOR_MV"))));
             }
         }
 

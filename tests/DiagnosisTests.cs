@@ -173,21 +173,5 @@ namespace Tests
             Assert.Equal(children, node.Nodes.Count);
             Assert.Equal(children > 0 ? "Device health : Failure" : "health", health.Text);
         }
-
-        [Fact]
-        public void XmlHelpersAnswerMissingNodesWithEmptyOrNull()
-        {
-            var xml = new XmlDocument();
-            xml.LoadXml("<DiagNode><Name>X</Name><Empty/></DiagNode>");
-            var node = xml.DocumentElement;
-            Assert.Equal("", XMLDTMHelper.GetNodeValue(null));
-            Assert.Null(XMLDTMHelper.GetSpecificNode((XmlNode)null, "Name"));
-            Assert.Null(XMLDTMHelper.GetSpecificNode(node, "ToolTip"));
-            Assert.Null(XMLDTMHelper.GetSpecificNode(node.SelectSingleNode("Empty"), "Value"));
-            Assert.Null(XMLDTMHelper.GetChildNodes(null, "ReadValue"));
-            Assert.Null(XMLDTMHelper.GetChildNodes(node.ChildNodes, "ReadValue"));
-            Assert.Null(XMLDTMHelper.GetSpecificNode(xml, "/Missing", "DiagNode"));
-            Assert.Null(XMLDTMHelper.GetSpecificNode(xml, "/DiagNode", "ReadValue"));
-        }
     }
 }

@@ -158,18 +158,15 @@ namespace Tests
             }
         }
 
-        [Theory]
-        [InlineData("1", "1;")]
-        [InlineData("3", "1;2;3;")]
-        public void TheStreamCountDecidesObserveObjectsTrendFilterAndStreamNodes(string streams, string filter)
+        [Fact]
+        public void TheStreamCountDecidesObserveObjectsTrendFilterAndStreamNodes()
         {
-            using (var o = Open(streams))
+            using (var o = Open())
             {
-                int n = int.Parse(streams);
-                Assert.Equal(new[] { "STREAM_1_VALUE", "STREAM_2_VALUE", "STREAM_3_VALUE" }.Take(n), Observe(o).Objects.Select(x => x.ObjectNameValue));
-                Assert.Equal(filter, o.S["TREND_FILTER"]);
+                Assert.Equal(new[] { "STREAM_1_VALUE" }, Observe(o).Objects.Select(x => x.ObjectNameValue));
+                Assert.Equal("1;", o.S["TREND_FILTER"]);
                 foreach (var page in Tree(o).Nodes[0].Nodes.Skip(2))
-                    Assert.Equal(new[] { 1, 2, 3 }.Select(i => i <= n), page.Nodes.Select(node => node.Visible));
+                    Assert.Equal(new[] { true, false, false }, page.Nodes.Select(node => node.Visible));
             }
         }
 

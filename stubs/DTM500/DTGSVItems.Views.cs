@@ -65,6 +65,7 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>The user-action log: each action a user carries out through a view, with the time and the DTM's tag, for the frame to show.</summary>
     public static class DTGUserActionLogUtils
     {
+        /// <summary>The lines logged; read by the Calibration test of the logged actions.</summary>
         public static readonly System.Collections.Generic.List<string> Lines = new System.Collections.Generic.List<string>();
 
         /// <summary>Raised with each logged line.</summary>

@@ -33,7 +33,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public string ObjectNameObserve { get; set; }
 
-        /// <summary>The observe objects shown.</summary>
+        /// <summary>The observe objects shown; read by the Operate tests of the stream count.</summary>
         public ObserveObject_struct[] Objects => _objects;
 
         /// <summary>Shows the objects and follows their items, in place of those shown before.</summary>
@@ -54,7 +54,7 @@ namespace DRAVEVIO.DTM500.Library
             return _manager.fncRegisterView(this);
         }
 
-        /// <summary>The texts shown for an object: caption, text, value with unit.</summary>
+        /// <summary>The texts shown for an object: caption, text, value with unit; read by the Operate tests of Observe.</summary>
         public string[] RowTexts(int index)
         {
             var group = _rows.Controls[index];

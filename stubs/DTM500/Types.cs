@@ -172,9 +172,10 @@ namespace DRAVEVIO.DTM500.Library
         DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, MessageBoxOptions options, string caption, string helpFile, int helpContext);
     }
 
-    /// <summary>The trace of the library: kept in memory for the frame and written to the console.</summary>
+    /// <summary>The trace of the library, written to the console.</summary>
     public static class DebugTrace
     {
+        /// <summary>The lines traced; read by the Parameterize test that a closed view no longer answers a download.</summary>
         public static readonly System.Collections.Generic.List<string> Lines = new System.Collections.Generic.List<string>();
 
         public static void LogError(string component, string message)
@@ -198,7 +199,7 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Answers a message box: (text, caption, buttons) to the button pressed.</summary>
         public static Func<string, string, MessageBoxButtons, DialogResult> Answer;
 
-        /// <summary>The texts of the message boxes asked, for the frame's log.</summary>
+        /// <summary>The texts of the message boxes asked; read by the tests of the views' questions and help.</summary>
         public static readonly System.Collections.Generic.List<string> Asked = new System.Collections.Generic.List<string>();
 
         public DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, MessageBoxOptions options, string caption, string helpFile, int helpContext)
@@ -210,12 +211,8 @@ namespace DRAVEVIO.DTM500.Library
             return answers[Math.Min(answers.Length - 1, defaultButton == MessageBoxDefaultButton.Button3 ? 2 : defaultButton == MessageBoxDefaultButton.Button2 ? 1 : 0)];
         }
 
-        /// <summary>The last message shown, for the frame's status line.</summary>
-        public static string LastMessage { get; private set; }
-
         public void DTGErrorMsg(string caption, SeverityLevel level, string message)
         {
-            LastMessage = caption + " (" + level + "): " + message;
             DebugTrace.LogError(caption, message);
         }
     }

@@ -11,31 +11,45 @@ namespace VELMETO
     /// each stream that TREND_FILTER names ("1;2;...;n;", the observe objects' numbers) and draws
     /// them over the time since it was shown.
     /// </summary>
-    public sealed class OperateTrend : UserControl
+    public sealed partial class OperateTrend : UserControl
     {
+        #region Class Definitions
+
+        public OperateTrend()
+        {
+            InitializeComponent();
+        }
+
+        #endregion Class Definitions
+
+        #region Private Class Variables
+
         private const string _COMPONENT_NAME = "DRAVEVIO AW630 DP Trend";
         private static readonly Color[] _Colors = { Color.Blue, Color.Red, Color.Green };
-        private readonly Timer _timer = new Timer { Interval = 1000 };
         private readonly List<int> _streams = new List<int>();
         private readonly List<float[]> _samples = new List<float[]>();
         private ObserveObject_struct[] _objects;
         private DTGSVItems _items;
+        #endregion Private Class Variables
 
-        public OperateTrend()
-        {
-            DoubleBuffered = true;
-            _timer.Tick += (sender, e) => Sample();
-        }
+        #region Private Class Functions
 
-        protected override void OnVisibleChanged(EventArgs e)
+        /// <summary>
+        /// Samples while the page is shown, from the moment it is shown.
+        /// </summary>
+        private void OperateTrend_VisibleChanged(object sender, EventArgs e)
         {
-            base.OnVisibleChanged(e);
-            _timer.Enabled = Visible;
+            tmrSample.Enabled = Visible;
             if (Visible)
             {
                 _samples.Clear();
                 Sample();
             }
+        }
+
+        private void tmrSample_Tick(object sender, EventArgs e)
+        {
+            Sample();
         }
 
         /// <summary>
@@ -73,15 +87,17 @@ namespace VELMETO
                 _samples.Add(values);
                 Invalidate();
             }
-            catch (Exception ex)
+            catch (FormatException ex)
             {
                 DebugTrace.LogError(_COMPONENT_NAME, "Exception:" + ex.Message);
             }
         }
 
-        protected override void OnPaint(PaintEventArgs e)
+        /// <summary>
+        /// Draws the sampled values of each stream over the time since the page was shown.
+        /// </summary>
+        private void OperateTrend_Paint(object sender, PaintEventArgs e)
         {
-            base.OnPaint(e);
             Rectangle plot = new Rectangle(50, 30, Width - 70, Height - 60);
             e.Graphics.FillRectangle(Brushes.White, plot);
             e.Graphics.DrawRectangle(Pens.Black, plot);
@@ -117,13 +133,6 @@ namespace VELMETO
             }
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                _timer.Dispose();
-            }
-            base.Dispose(disposing);
-        }
+        #endregion Private Class Functions
     }
 }

@@ -1,34 +1,51 @@
+using System.Windows.Forms;
+
+using DRAVEVIO.DTM500.Library;
+
 namespace VELMETO
 {
-    using System.Drawing;
-    using System.Windows.Forms;
-    using DRAVEVIO.DTM500.Library;
-
     /// <summary>
     /// Parameterize page Common > Operator messages: the texts MESSAGE_1 to MESSAGE_24. Its
     /// fields are bound to their items by the view's item handler.
     /// </summary>
-    public sealed class Prm_common_OperatorMessages : UserControl, IView
+    public sealed partial class Prm_common_OperatorMessages : UserControl, IView
     {
-        private readonly GroupBox grpMessages = new GroupBox { Location = new Point(3, 3), Size = new Size(596, 340) };
-
-        private readonly DTGLabelTextUnit[] txtMessages = new DTGLabelTextUnit[24];
-
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
         public Prm_common_OperatorMessages()
         {
-            for (int i = 0; i < txtMessages.Length; i++)
-            {
-                txtMessages[i] = new DTGLabelTextUnit
-                {
-                    ObjectNameText = "MESSAGE_" + (i + 1), LabelTextId = "PRM_OPRTOR_MSG", TextAlign = HorizontalAlignment.Left,
-                    Location = new Point(6 + (i / 12) * 292, 20 + (i % 12) * 26), Size = new Size(284, 20), WidthLabel = 84, LeftText = 88, TextWidth = 190, VisibleUnit = false
-                };
-                grpMessages.Controls.Add(txtMessages[i]);
-            }
-            Controls.Add(grpMessages);
-            Name = "Prm_common_OperatorMessages";
-            Size = new Size(606, 349);
+            InitializeComponent();
         }
+        #endregion
+
+        #region Interface Functions
+        ViewResult IView.Destroy()
+        {
+            return ViewResult.Ok;
+        }
+
+        ViewResult IView.Hide()
+        {
+            return ViewResult.Ok;
+        }
+
+        ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        {
+            return ViewResult.Ok;
+        }
+
+        ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+        {
+            return ViewResult.Ok;
+        }
+
+        ViewResult IView.Show()
+        {
+            return ViewResult.Ok;
+        }
+        #endregion
 
         /// <summary>
         /// Sets the group caption and the numbered message captions from the resources.
@@ -37,6 +54,13 @@ namespace VELMETO
         {
             if (objIAlwaysView != null)
             {
+                DTGLabelTextUnit[] txtMessages = new DTGLabelTextUnit[]
+                {
+                    txtMessage1, txtMessage2, txtMessage3, txtMessage4, txtMessage5, txtMessage6,
+                    txtMessage7, txtMessage8, txtMessage9, txtMessage10, txtMessage11, txtMessage12,
+                    txtMessage13, txtMessage14, txtMessage15, txtMessage16, txtMessage17, txtMessage18,
+                    txtMessage19, txtMessage20, txtMessage21, txtMessage22, txtMessage23, txtMessage24
+                };
                 grpMessages.Text = objIAlwaysView.LoadResString("PRM_OPRTOR_MESSAGES");
                 for (int i = 0; i < txtMessages.Length; i++)
                 {
@@ -44,15 +68,5 @@ namespace VELMETO
                 }
             }
         }
-
-        ViewResult IView.Destroy() => ViewResult.OK;
-
-        ViewResult IView.Hide() => ViewResult.OK;
-
-        ViewResult IView.Show() => ViewResult.OK;
-
-        ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong) => ViewResult.OK;
-
-        ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager) => ViewResult.OK;
     }
 }

@@ -91,7 +91,7 @@ namespace Tests
             {
                 Tree(o).ClickNode("Current readings");
                 var page = string.Join("|", Texts(o.Get<Control>("opert_CurrentReadings1")));
-                Assert.Contains("Stream 2|Measured value|0.57 mg/l|Time of reading|12-14-2026 13:20:00|Time of turbidity reading|12-14-2026 13:22:00", page);
+                Assert.Contains("Stream 2||Measured value|0.57|mg/l|Time of reading|12-14-2026 13:20:00|Time of turbidity reading|12-14-2026 13:22:00", page);
                 Assert.DoesNotContain("Stream 3", page);
             }
         }

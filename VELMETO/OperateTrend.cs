@@ -91,6 +91,10 @@ namespace VELMETO
             {
                 DebugTrace.LogError(_COMPONENT_NAME, "Exception:" + ex.Message);
             }
+            catch (OverflowException ex)
+            {
+                DebugTrace.LogError(_COMPONENT_NAME, "Exception:" + ex.Message);
+            }
         }
 
         /// <summary>

@@ -94,6 +94,10 @@ namespace VELMETO
             {
                 DebugTrace.LogError(_COMPONENT_NAME, "Exception:" + except.Message + except.StackTrace);
             }
+            catch (OverflowException except)
+            {
+                DebugTrace.LogError(_COMPONENT_NAME, "Exception:" + except.Message + except.StackTrace);
+            }
             return ViewResult.Success;
         }
 

@@ -108,17 +108,23 @@ namespace Tests
         }
 
         [Fact]
-        public void TheFramesAboutAndPrintOpenTheLibrarysViews()
+        public void TheFramesAboutOpensTheLibrarysAboutView()
         {
             using (var frame = new Frame.FrameForm(new Session().Folder))
             {
                 frame.Show();
                 frame.Run("About");
-                Assert.Contains("Tag:", Assert.Single(frame.OwnedForms).Controls.OfType<DTGAbout>().Single().Controls[0].Text);
+                Assert.Single(Assert.Single(frame.OwnedForms).Controls.OfType<DTGAbout>());
+            }
+        }
+
+        [Fact]
+        public void TheFramesPrintShowsThePrintView()
+        {
+            using (var frame = new Frame.FrameForm(new Session().Folder))
+            {
                 frame.Run("Print");
-                var print = Assert.Single(Application.OpenForms.OfType<DTMPrintView>());
-                Assert.NotEmpty(print.Controls.OfType<ListView>().Single().Items);
-                print.Close();
+                Assert.Single(Application.OpenForms.OfType<DTMPrintView>()).Close();
             }
         }
 

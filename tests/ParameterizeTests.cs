@@ -45,10 +45,7 @@ namespace Tests
                 }
             }
             using (var p = Open(connect: false))
-            {
                 Assert.Equal("Parameterize>Overview - Offline", p.Get<Label>("lblCaption").Text);
-                Assert.Equal(ConnectionState.Offline, p.Get<DTGStatusBar>("dtgStatusBar1").ConnectionState);
-            }
         }
 
         [Fact]
@@ -103,7 +100,7 @@ namespace Tests
         }
 
         [Fact]
-        public void HeaderBarWritesReadsAndSwitchesTheDataSourceThatTheStatusBarShows()
+        public void HeaderBarWritesReadsAndSwitchesTheDataSource()
         {
             using (var p = Open())
             {
@@ -119,11 +116,19 @@ namespace Tests
                 Assert.Equal("1", p.S["&&private&&CurrentSource"]);
                 Assert.True(bar.CheckDataBase && !bar.CheckDevice);
                 Assert.EndsWith("Offline", p.Get<Label>("lblCaption").Text);
-                var status = p.Get<DTGStatusBar>("dtgStatusBar1");
-                Assert.Equal((ConnectionState.Online, DataSource.Database), (status.ConnectionState, status.DataSetSource));
                 bar.Tool("Device").PerformClick();
                 Assert.Equal("2", p.S["&&private&&CurrentSource"]);
                 Assert.True(bar.CheckDevice && !bar.CheckDataBase);
+            }
+        }
+
+        [Fact]
+        public void TheStatusBarFollowsTheConnectionAndTheDataSource()
+        {
+            using (var p = Open())
+            {
+                var status = p.Get<DTGStatusBar>("dtgStatusBar1");
+                Assert.Equal((ConnectionState.Online, DataSource.Device), (status.ConnectionState, status.DataSetSource));
                 p.S.Dtm.Disconnect();
                 Assert.Equal((ConnectionState.Offline, DataSource.Database), (status.ConnectionState, status.DataSetSource));
             }

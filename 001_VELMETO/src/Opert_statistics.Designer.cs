@@ -572,7 +572,7 @@ namespace VELMETO
             this.grpStream5.Size = new System.Drawing.Size(282, 107);
             this.grpStream5.TabIndex = 3;
             this.grpStream5.TabStop = false;
-            this.grpStream5.Text = "Turbidity Stream 1";
+            this.grpStream5.Text = "Turbidity Stream 2";
             // 
             // txtAverage5
             // 
@@ -743,7 +743,7 @@ namespace VELMETO
             this.grpStream4.Size = new System.Drawing.Size(282, 107);
             this.grpStream4.TabIndex = 3;
             this.grpStream4.TabStop = false;
-            this.grpStream4.Text = "Turbidity Stream 2";
+            this.grpStream4.Text = "Turbidity Stream 1";
             // 
             // txtAverage4
             // 

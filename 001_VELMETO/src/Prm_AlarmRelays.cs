@@ -187,51 +187,51 @@ namespace VELMETO
           // A source change reevaluates both the general fields and the limit fields of its relay.
           // A type change reevaluates only the limit fields.
           case "ALARM_RELAY_1_SOUR":
-            this.AlarmA();
+            this.RunOnUIThread(this.AlarmA);
             break;
 
           case "ALARM_RELAY_1_TYPE":
-            this.AlarmAType();
+            this.RunOnUIThread(this.AlarmAType);
             break;
 
           case "ALARM_RELAY_2_SOUR":
-            this.AlarmB();
+            this.RunOnUIThread(this.AlarmB);
             break;
 
           case "ALARM_RELAY_2_TYPE":
-            this.AlarmBType();
+            this.RunOnUIThread(this.AlarmBType);
             break;
 
           case "ALARM_RELAY_3_SOUR":
-            this.AlarmC();
+            this.RunOnUIThread(this.AlarmC);
             break;
 
           case "ALARM_RELAY_3_TYPE":
-            this.AlarmCType();
+            this.RunOnUIThread(this.AlarmCType);
             break;
 
           case "ALARM_RELAY_4_SOUR":
-            this.AlarmD();
+            this.RunOnUIThread(this.AlarmD);
             break;
 
           case "ALARM_RELAY_4_TYPE":
-            this.AlarmDType();
+            this.RunOnUIThread(this.AlarmDType);
             break;
 
           case "ALARM_RELAY_5_SOUR":
-            this.AlarmE();
+            this.RunOnUIThread(this.AlarmE);
             break;
 
           case "ALARM_RELAY_5_TYPE":
-            this.AlarmEType();
+            this.RunOnUIThread(this.AlarmEType);
             break;
 
           case "ALARM_RELAY_6_SOUR":
-            this.AlarmF();
+            this.RunOnUIThread(this.AlarmF);
             break;
 
           case "ALARM_RELAY_6_TYPE":
-            this.AlarmFType();
+            this.RunOnUIThread(this.AlarmFType);
             break;
         }
         return DRAVEVIO.DTM500.Library.ViewResult.OK;
@@ -638,6 +638,17 @@ namespace VELMETO
     #endregion
 
     #region  "Private Methods"
+
+    /// <summary>
+    /// Runs the given method on the thread that created the control.
+    /// </summary>
+    private void RunOnUIThread(MethodInvoker method)
+    {
+      if (this.InvokeRequired == true)
+        this.BeginInvoke(method);
+      else
+        method();
+    }
 
     /// <summary>
     /// Alarm 1 Enable/Disable

@@ -211,7 +211,7 @@ namespace VELMETO
                                                                              false, // Notification FALSE !!
                                                                              viewHandle,
                                                                              ref _FDTInvokeIdHdl,
-                                                                             0, (short)0);
+                                                                             0, 0);
             // Each handle is registered only to obtain its value into the ref field and is then
             // unregistered at once, since notification is off. A failed registration leaves the
             // handle at -1.
@@ -227,7 +227,7 @@ namespace VELMETO
                                                                              false, // Notification FALSE !!
                                                                              viewHandle,
                                                                              ref FDTActiveXViewNameHdl,
-                                                                             0, (short)0);
+                                                                             0, 0);
             if (iRetStat != GeneralCodes.OK)
             {
                 _Dlg.DTGErrorMsg(Calibration._ComponentName, SeverityLevel.Fatal, "Registering appletitems inside ActiveX &&private_FDT&&ActiveX_Viewname FAILED"); // PRQA S 3108 #DebugMessage
@@ -240,7 +240,7 @@ namespace VELMETO
                                                                  false, // Notification FALSE !!
                                                                  viewHandle,
                                                                  ref _FDTOperationHdl,
-                                                                 0, (short)0);
+                                                                 0, 0);
             if (iRetStat != GeneralCodes.OK)
             {
                 _Dlg.DTGErrorMsg(Calibration._ComponentName, SeverityLevel.Fatal, "Registering appletitems inside ActiveX &&private_FDT&&FDT_Operation FAILED"); // PRQA S 3108 #DebugMessage
@@ -1125,7 +1125,7 @@ namespace VELMETO
                 {
                     this.dtgHeaderBar1.HeaderBarMenuStrip.Items.Clear();
                     this.dtgHeaderBar1.EnableIdentificationButton = false;
-                    ((Control)this.dtgStatusBar1).Visible = false;
+                    this.dtgStatusBar1.Visible = false;
                     this.dtgHeaderBar1.ShowOnlyToolBar = true;
                     this.dtgHeaderBar1.CheckNavigationButton = true;
                     this.dtgHeaderBar1.NavigationToolStripMenuItem.Checked = false;
@@ -1295,7 +1295,7 @@ namespace VELMETO
         {
             get
             {
-                return 1071;
+                return Constants.CALIBRATION_HELP_INDEX;
             }
         }
 

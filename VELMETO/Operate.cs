@@ -635,7 +635,7 @@ namespace VELMETO
                 }
                 //Registering view with AppletItemManager
                 _appletItemManager = _FDTManagerRef.FetchAppletItemmanager();
-                this.dtgCtrlItemHandler1.Register(_appletItemManager, this as IResource);
+                this.dtgCtrlItemHandler1.Register(_appletItemManager, this);
                 GeneralCodes propType = GeneralCodes.OK;
                 propType = _appletItemManager.fncStartFormbyRef(ref _IView, "VELMETO.Operate");
                 if (propType != GeneralCodes.OK)
@@ -700,7 +700,7 @@ namespace VELMETO
         /// </summary>
         int IContextHelp.ContextHelpID
         {
-            get { return (1062); }
+            get { return Constants.OPERATE_HELP_INDEX; }
         }
         #endregion
 
@@ -729,13 +729,12 @@ namespace VELMETO
         }
 
         /// <summary>
-        /// Same as ShowHelp, but the country code goes through Convert.ToInt32 and there is no
-        /// check for an empty help file name.
+        /// Same as ShowHelp, but there is no check for an empty help file name.
         /// </summary>
         private void onHelpRequested(object sender, HelpEventArgs hlpevent)
         {
             string strHelpFile = _SvItems.FetchHelpFileName();
-            _Help.ShowHelp(this, System.Convert.ToInt32(_AlwaysView.GetCountryCode), strHelpFile);
+            _Help.ShowHelp(this, _AlwaysView.GetCountryCode, strHelpFile);
 
         }
         /// <summary>
@@ -825,7 +824,7 @@ namespace VELMETO
             }
             if (dtgCtrlItemHandler1 != null)
             {
-                dtgCtrlItemHandler1.Register(_appletItemManager, this as IResource);
+                dtgCtrlItemHandler1.Register(_appletItemManager, this);
             }
         }
 

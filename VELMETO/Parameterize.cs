@@ -2721,7 +2721,7 @@ namespace VELMETO
         int IContextHelp.ContextHelpID
         {
             get {
-                return (int)Constants.PARAMETERIZE_HELP_INDEX;
+                return Constants.PARAMETERIZE_HELP_INDEX;
                 }
         }
         #endregion

@@ -189,7 +189,7 @@ namespace VELMETO
 			// With a null view the captions become just " A" to " F", and any view stored earlier
 			// in _AlwaysView is kept.
 			string TempLoadString = "";
-			if (((object) objIAlwaysView != null)) {
+			if (objIAlwaysView != null) {
 				_AlwaysView = objIAlwaysView;
 				// One localised caption is loaded once and suffixed with the letters A to F to
 				// tell the six groups apart.

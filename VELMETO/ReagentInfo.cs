@@ -200,7 +200,7 @@ namespace VELMETO
                         {
                             // Any nonzero unit code gives Fahrenheit: 2350 becomes 23.5 * 1.8 + 32
                             // = 74.3.
-                            dblTemperature = ((float)intIndex / 100) * 1.8 + 32;
+                            dblTemperature = ((float)intIndex / 100) * Constants.CONVERSIONFACTOR_CETIGRATES + Constants.CONVERSIONFACTOR_CONSTANT;
                         }
                         _AppManager.fncPutFloatValue(DTMHelper.GetItemHandle(
                             "AZ_CONTROL_TEMPERATURE_DIA_DISP", _DtgItems), (float)dblTemperature);

@@ -795,16 +795,14 @@ namespace VELMETO
                         }
                         break;
                     case "&&private&&PreparetoRelease":
-                        bool closeCall1 = Convert.ToBoolean(currentValue, _AlwaysView.CurrentFrameCulture);
-                        if (!closeCall1)
+                        if (!Convert.ToBoolean(currentValue, _AlwaysView.CurrentFrameCulture))
                         {
                             break;
                         }
                         _SvItems.CloseActivex(_InvokeID);
                         break;
                     case "&&private&&PreparetoReleaseComm":
-                        bool closeCall2 = Convert.ToBoolean(currentValue, _AlwaysView.CurrentFrameCulture);
-                        if (!closeCall2)
+                        if (!Convert.ToBoolean(currentValue, _AlwaysView.CurrentFrameCulture))
                         {
                             break;
                         }
@@ -1235,13 +1233,11 @@ namespace VELMETO
                 _AppManager = _FDTManagerRef.FetchAppletItemmanager();
                 // The form is started by the type name, so the string must match this class's
                 // namespace and name.
-                GeneralCodes itmRetval = _AppManager.fncStartFormbyRef(ref _IView, "VELMETO.Calibration");
-                if (itmRetval != GeneralCodes.OK)
+                if (_AppManager.fncStartFormbyRef(ref _IView, "VELMETO.Calibration") != GeneralCodes.OK)
                 {
                     return false;
                 }
                 _InvokeID = invokeId;
-                DTMHelper.objAlwaysView = this._AlwaysView;
                 DTMHelper.objAlwaysView = this._AlwaysView;
                 DTMHelper.objSvItems = _SvItems;
                 DTMHelper.objDlg = _Dlg;

@@ -377,8 +377,7 @@ namespace VELMETO
                 // The FDT items and the first three private items are required, and failing any of
                 // them fails the whole view. Connect, TREND_FILTER and NO_STREAMS are only logged
                 // on failure.
-                bool blnRegisterResult = _SvItems.RegisterFDTItems();
-                if (!blnRegisterResult)
+                if (!_SvItems.RegisterFDTItems())
                 {
                     return ViewResult.ViewNotOk;
                 }
@@ -1071,9 +1070,7 @@ namespace VELMETO
         {
             try
             {
-                Object obj = e.Node.Tag;
-
-                switch (obj.ToString())
+                switch (e.Node.Tag.ToString())
                 {
                     case "DTM_OPA_STATISTICS":
                         {
@@ -1223,9 +1220,7 @@ namespace VELMETO
             dtgButtonControl1.Button1Text = "DTGBUTTONCONTROL_CLOSE";
 
             // Refresh label which shows name of window
-            string strWindowName;
-            strWindowName = _AlwaysView.LoadResString("DTM_OPERATE") + _AlwaysView.LoadResString("DTM_SEPERATOR") + _AlwaysView.LoadResString(_Window);
-            dtglblWindowName.Text = strWindowName;
+            dtglblWindowName.Text = _AlwaysView.LoadResString("DTM_OPERATE") + _AlwaysView.LoadResString("DTM_SEPERATOR") + _AlwaysView.LoadResString(_Window);
         }
 
 

@@ -96,11 +96,9 @@ namespace VELMETO
                 switch (item.ItemName)
                 {
                     case "&&private_Fdt&&Locked":  // item has changed
-                        bool intFDT;
                         // _AlwaysView must already be set through ApplyResources or
                         // SetAlwaysViewObject, or every conversion here throws.
-                        intFDT = Convert.ToBoolean(value, _AlwaysView.CurrentFrameCulture);
-                        if (intFDT)
+                        if (Convert.ToBoolean(value, _AlwaysView.CurrentFrameCulture))
                         {
                             FDTLocked(true);
                         }

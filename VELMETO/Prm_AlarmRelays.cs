@@ -156,8 +156,7 @@ namespace VELMETO
           // The lock value is converted using the frame's culture. Only true and false are passed
           // on, matching the notification's value.
           case "&&private_Fdt&&Locked":
-            bool blnFDTControl = Convert.ToBoolean(currValue, _AlwaysView.CurrentFrameCulture);
-            if (blnFDTControl == true)
+            if (Convert.ToBoolean(currValue, _AlwaysView.CurrentFrameCulture))
               this.FDTLocked(true);//prevents this applet from making further changes to database
             else
               this.FDTLocked(false);
@@ -177,8 +176,7 @@ namespace VELMETO
             {
               // The lambda captures the local intIndex, so the queued call sees the stream count
               // read just above, even though it runs after this method has returned.
-              MethodInvoker invoker = new MethodInvoker(() => EnableCurrentOutputs(intIndex));
-              this.BeginInvoke(invoker);
+              this.BeginInvoke(new MethodInvoker(() => EnableCurrentOutputs(intIndex)));
             }
             else
               this.EnableCurrentOutputs(intIndex);

@@ -155,12 +155,10 @@ namespace VELMETO
                     // SetAppletItemManagRef, or the lock state is never applied.
                     case "&&private_Fdt&&Locked":
                         //Disable the view if the DTM is Locked.
-                        bool blnResult = Convert.ToBoolean(value, _AlwaysView.CurrentFrameCulture);
-
                         // Each enable method sets the fields' own Enabled flags, and FDTLocked
                         // sets only the group boxes. So locking and unlocking leave the per-field
                         // states untouched, and unlocking shows them as they were last set.
-                        if (blnResult)
+                        if (Convert.ToBoolean(value, _AlwaysView.CurrentFrameCulture))
                         {
                             //Lock the entire view.
                             FDTLocked(true);

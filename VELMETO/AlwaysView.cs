@@ -226,11 +226,11 @@ namespace VELMETO
         {
             try
             {
-                // 0x24 is the group number used when FetchDatasetforSingleDataAccess registers
-                // items, so this branch reacts to those items. A change with bit 0x8 set is
+                // SVDGROUP_SINGLEDATAACCESS is the group used when FetchDatasetforSingleDataAccess
+                // registers items, so this branch reacts to those items. A change with bit 0x8 set is
                 // ignored. A change with bit 0x10 set defers the item list notice until the main
                 // upload halts.
-                if (lUserlong == 0X24 && (lStateInfo & 0x8) <= 0)
+                if (lUserlong == Constants.SVDGROUP_SINGLEDATAACCESS && (lStateInfo & 0x8) <= 0)
                 {
                     if ((lStateInfo & 0x10) <= 0)
                     {
@@ -491,79 +491,79 @@ namespace VELMETO
             {
                 switch (ChemicalUnit)
                 {
-                    case 0:
-                    case 16:
-                    case 17:
+                    case (int)Constants.CHEMCIALUNITS.Al:
+                    case (int)Constants.CHEMCIALUNITS.Cl02MINUS:
+                    case (int)Constants.CHEMCIALUNITS.Cl02:
                         {
                             _OutScaleHigh = 2000;
                         }
                         break;
-                    case 1:
-                    case 4:
-                    case 12:
+                    case (int)Constants.CHEMCIALUNITS.NH3:
+                    case (int)Constants.CHEMCIALUNITS.Fe:
+                    case (int)Constants.CHEMCIALUNITS.Si:
                         {
                             _OutScaleHigh = 5000;
                         }
                         break;
-                    case 2:
+                    case (int)Constants.CHEMCIALUNITS.NH3MINUSN:
                         {
                             _OutScaleHigh = 4200;
                         }
                         break;
-                    case 3:
+                    case (int)Constants.CHEMCIALUNITS.NH4PLUS:
                         {
                             _OutScaleHigh = 5300;
                         }
                         break;
                     // Chemical unit 5 depends on the instrument type. Types other than 7 and 8
                     // leave the limit at 0, and the division keeps it at 0.
-                    case 5:
+                    case (int)Constants.CHEMCIALUNITS.Mn:
                         switch (InstrumentType)
                         {
-                            case 7:
+                            case (int)Constants.INSTRUMNETTYPE.MANGANESE:
                                 {
                                     _OutScaleHigh = 15000;
                                 }
                                 break;
-                            case 8:
+                            case (int)Constants.INSTRUMNETTYPE.MANGANESELOWRANGE:
                                 {
                                     _OutScaleHigh = 100;
                                 }
                                 break;
                         }
                         break;
-                    case 6:
+                    case (int)Constants.CHEMCIALUNITS.P04:
                         {
                             _OutScaleHigh = 50000;
                         }
                         break;
-                    case 10:
+                    case (int)Constants.CHEMCIALUNITS.PO4_KAL20:
                         {
                             _OutScaleHigh = 16000;
                         }
                         break;
-                    case 13:
+                    case (int)Constants.CHEMCIALUNITS.Si02:
                         {
                             _OutScaleHigh = 11000;
                         }
                         break;
-                    case 14:
+                    case (int)Constants.CHEMCIALUNITS.N02:
                         {
                             _OutScaleHigh = 3500;
                         }
                         break;
-                    case 27:
+                    case (int)Constants.CHEMCIALUNITS.N:
                         {
                             _OutScaleHigh = 1100;
                         }
                         break;
-                    case 20:
+                    case (int)Constants.CHEMCIALUNITS.NTU:
                         {
                             _OutScaleHigh = 100;
                         }
                         break;
-                    case 18:
-                    case 19:
+                    case (int)Constants.CHEMCIALUNITS.Hazen:
+                    case (int)Constants.CHEMCIALUNITS.PtCo:
                         {
                             // These units are not scaled by 1000. A value of 500 stays 500 for
                             // every measurement unit.
@@ -1379,145 +1379,145 @@ namespace VELMETO
                 // Registered with group 0x24, the same value NotifyChanged tests, and left
                 // registered after the read. Later changes to these items therefore reach the
                 // frame as item list changes.
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "DEVICE_MAN_ID", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "INSTRUMENT_TYPE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.TEXT, "DEVICE_ID", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.TEXT, "DEVICE_SERIAL_NUM", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "TAG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.TEXT, "DESCRIPTOR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.TEXT, "DEVICE_MESSAGE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "HARDWARE_REVISION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "SOFTWARE_REVISION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "HMI_REVISION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "OS_REVISION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "NO_STREAMS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "MODE_OF_OPERATION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_TYPE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_1_TAG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_1_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, 0X24);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "DEVICE_MAN_ID", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "INSTRUMENT_TYPE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.TEXT, "DEVICE_ID", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.TEXT, "DEVICE_SERIAL_NUM", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "TAG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.TEXT, "DESCRIPTOR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.TEXT, "DEVICE_MESSAGE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "HARDWARE_REVISION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "SOFTWARE_REVISION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "HMI_REVISION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "OS_REVISION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "NO_STREAMS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "MODE_OF_OPERATION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_TYPE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_1_TAG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_1_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
 
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_1_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_FAIL", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_LOG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_TYPE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_2_TAG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_2_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_2_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_FAIL", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_LOG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_TYPE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_3_TAG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_3_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_3_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_FAIL", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_LOG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_TYPE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_4_TAG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_4_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_4_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_FAIL", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_LOG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_TYPE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_5_TAG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_5_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_5_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_FAIL", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_LOG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_TYPE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_6_TAG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_6_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_6_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_FAIL", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_LOG", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_1", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_2", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_3", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_4", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_5", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_6", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_7", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_8", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_9", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_10", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_11", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_12", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_13", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_14", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_15", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_16", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_17", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_18", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_19", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_20", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_21", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_22", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_23", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_24", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "LANGUAGE", ref passfail, ref count, fetchonlineValues, 0X24);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_1_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_FAIL", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_1_LOG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_TYPE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_2_TAG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_2_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_2_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_FAIL", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_2_LOG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_TYPE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_3_TAG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_3_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_3_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_FAIL", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_3_LOG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_TYPE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_4_TAG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_4_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_4_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_FAIL", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_4_LOG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_TYPE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_5_TAG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_5_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_5_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_FAIL", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_5_LOG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_TYPE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "ALARM_RELAY_6_TAG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_6_LIMITS_TRIP", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "ALARM_RELAY_6_LIMITS_HYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_LIMITS_THYS", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_FAIL", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ALARM_RELAY_6_LOG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_1", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_2", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_3", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_4", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_5", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_6", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_7", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_8", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_9", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_10", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_11", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_12", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_13", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_14", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_15", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_16", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_17", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_18", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_19", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_20", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_21", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_22", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_23", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "MESSAGE_24", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "LANGUAGE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
                 // TAG is fetched twice, so it appears twice in the dataset.
-                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "TAG", ref passfail, ref count, fetchonlineValues, 0X24);
+                FetchDatasetforDiagnosisComparison(DataTypeId.STRING, "TAG", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
 
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "DATE_FORMAT", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "TIME_FORMAT", ref passfail, ref count, fetchonlineValues, 0X24);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "DATE_FORMAT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "TIME_FORMAT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
 
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_RHIGH", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_RLOW", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_CAL_HOLD", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_INDICATION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_CURRENT", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_RHIGH", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_RLOW", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_CAL_HOLD", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_INDICATION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_CURRENT", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_RHIGH", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_RLOW", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_CAL_HOLD", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_INDICATION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_CURRENT", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_RHIGH", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_RLOW", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_CAL_HOLD", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_INDICATION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_CURRENT", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_RHIGH", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_RLOW", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_CAL_HOLD", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_INDICATION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_CURRENT", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_SOUR", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_RHIGH", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_RLOW", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_CAL_HOLD", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_INDICATION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_CURRENT", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "FILTER_TYPE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "SAMPLE_RATE", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_DATA", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_ALARMEVENT", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_AUDIT", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_NEWINTVEL", ref passfail, ref count, fetchonlineValues, 0X24);
-                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_WRAP", ref passfail, ref count, fetchonlineValues, 0X24); 
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_RHIGH", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_RLOW", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_CAL_HOLD", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_INDICATION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_1_CURRENT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_RHIGH", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_RLOW", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_CAL_HOLD", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_INDICATION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_2_CURRENT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_RHIGH", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_RLOW", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_CAL_HOLD", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_INDICATION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_3_CURRENT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_RHIGH", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_RLOW", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_CAL_HOLD", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_INDICATION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_4_CURRENT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_RHIGH", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_RLOW", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_CAL_HOLD", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_INDICATION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_5_CURRENT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_SOUR", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_RHIGH", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_RLOW", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_CAL_HOLD", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_INDICATION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "CURRENT_OUTPUT_6_CURRENT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "FILTER_TYPE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "SAMPLE_RATE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_DATA", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_ALARMEVENT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_AUDIT", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_NEWINTVEL", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
+                FetchDatasetforDiagnosisComparison(DataTypeId.INT, "ARCHIVE_DEFINITION_WRAP", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS); 
 
-                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "SEC_CAL_VALUE", ref passfail, ref count, fetchonlineValues, 0X24);
+                FetchDatasetforDiagnosisComparison(DataTypeId.FLOAT, "SEC_CAL_VALUE", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);
                 _arrs_DatasetItem = null;
                 return passfail;
             }
@@ -2668,7 +2668,7 @@ namespace VELMETO
         {
             // Instrument type 0 gets one enabled stream and the 250 scale and 2000 range defaults.
             // Every other type gets six streams and the 10 scale and 1000 range defaults.
-            if (Constants.intInstrumentType == 0)
+            if (Constants.intInstrumentType == (int)Constants.INSTRUMNETTYPE.ALUMINIUM)
             {
                 if (_SVItems.Register(DataTypeId.INT, "STREAM_ENABLE_1", false, DTGSVItemType.SourceOnly) != null)
                 {
@@ -2981,7 +2981,7 @@ namespace VELMETO
         Int32 IAlwaysView.GetCountryCode
         {
             // Zero until the first country code notification.
-            get { return (int)_Countrycode; }
+            get { return _Countrycode; }
         }
 
         Boolean IAlwaysView.IsCommunicationSet()
@@ -3040,7 +3040,7 @@ namespace VELMETO
             if (seq == null)
             {
                 // A sequence not yet known is registered on demand with 0 as its second argument.
-                _SequenceManager.RegisterSequence(sequenceName, (short) 0);
+                _SequenceManager.RegisterSequence(sequenceName, 0);
                 seq = _SequenceManager.GetSequenceByIdentifier(sequenceName);
             }
             if (blnSquenceForce)

@@ -1371,7 +1371,7 @@ namespace VELMETO
             {
                 GeneralCodes iRetstat = GeneralCodes.Error;
                 // A source of 1 means the database is already the source, so nothing is reloaded.
-                if ((int)_DataSet == 1)
+                if ((int)_DataSet == (int)DataSource.DBCache)
                 {
                     return;
                 }
@@ -1410,7 +1410,7 @@ namespace VELMETO
             {
                 GeneralCodes iRetstat = GeneralCodes.Error;
                 // A source of 2 means the device is already the source.
-                if ((int)_DataSet == 2)
+                if ((int)_DataSet == (int)DataSource.Device)
                 {
                     return;
                 }

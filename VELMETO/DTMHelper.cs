@@ -170,7 +170,7 @@ namespace VELMETO
             strValue = strValue.Split('\0')[0];
             bool retvalue = false;
 
-            if (Constants.intDateFormatValue == 0)
+            if (Constants.intDateFormatValue == (int)Constants.DATEFORMATVALUE.DDMMYYYY)
             {
                 // In mode 0 the input is day-first; a date that parses is rewritten month-first
                 // and checked against the second pattern.
@@ -226,14 +226,14 @@ namespace VELMETO
             }
             // Repeats the month-first pattern for mode 0. For any other mode except 2, the pattern
             // stays empty and matches every string.
-            if (Constants.intDateFormatValue == 0)
+            if (Constants.intDateFormatValue == (int)Constants.DATEFORMATVALUE.DDMMYYYY)
             {
                 format = @"(0[1-9]|1[012])[./](0[1-9]|[12][0-9]|3[01])[./](19|20)\d\d";
             }
 
             string format1 = "MM/dd/yyyy";
 
-            if (Constants.intDateFormatValue == 2)
+            if (Constants.intDateFormatValue == (int)Constants.DATEFORMATVALUE.DDMMMYYYY)
             {
                 // With no ^/$ anchors on the mode-0 pattern, extra text around a date still
                 // matches it; the mode-2 pattern is anchored, as in "5Mar2024".
@@ -269,7 +269,7 @@ namespace VELMETO
             strValue = strValue.Split('\0')[0];
             // For any mode other than 0, the pattern is empty and every non-empty value is
             // accepted.
-            if (Constants.intTimeFormatValue == 0)
+            if (Constants.intTimeFormatValue == (int)Constants.TIMEFORMATVALUE.HHMM)
             {
                 format = @"^[0-2]?[0-9](:)[0-5]?[0-9]$";
                 // A five-character value starting with '2' cannot have an hour above 23.

@@ -483,7 +483,7 @@ namespace VELMETO
                             // A data source value of 1 means the source is not the device, so only
                             // the device and instance datasets are compared and no sequence
                             // starts.
-                            if ((int)_DataSet == 1)
+                            if ((int)_DataSet == (int)DataSource.Database)
                             {
                                 this._SvItems.CompareDeviceAndInstanceDataset();
                                 this._AlwaysView.IsClick = false;
@@ -491,7 +491,7 @@ namespace VELMETO
 
                             // The download sequence starts only when the frame is connected and
                             // the data source is the device, which has the value 2.
-                            if (_AlwaysView.IsConnected && (int)_DataSet == 2)
+                            if (_AlwaysView.IsConnected && (int)_DataSet == (int)DataSource.Device)
                             {
                                 GeneralCodes ret = _SvItems.StartSequence(sequanceName);
                                 if (ret != GeneralCodes.OK)
@@ -547,7 +547,7 @@ namespace VELMETO
             dtgCtrlItemHandler1.CommitDataChanges();
             PutValuetoSvdObjects();
 
-            if ((int)_DataSet == 1)
+            if ((int)_DataSet == (int)DataSource.Database)
             {
                 _SvItems.CompareDeviceAndInstanceDataset();
                 _AlwaysView.IsClick = false;
@@ -573,7 +573,7 @@ namespace VELMETO
                     // device source (2) saves to the database before starting the sequence itself.
                     switch ((int)_DataSet)
                     {
-                        case 1:
+                        case (int)DataSource.Database:
                             bool result = _FDTManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(), sequanceName);
 
                             if (!result)
@@ -586,7 +586,7 @@ namespace VELMETO
                             }
 
                             break;
-                        case 2:
+                        case (int)DataSource.Device:
                             // The result of the database save is overwritten, so only the result
                             // of the sequence is logged.
                             GeneralCodes ret = _SvItems.SaveToDatabase("");
@@ -607,7 +607,7 @@ namespace VELMETO
                 {
                     // On No or Cancel with a device source, the sequence is still requested
                     // through the FDT manager.
-                    if ((int)_DataSet == 2)
+                    if ((int)_DataSet == (int)DataSource.Device)
                     {
                         bool result = _FDTManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(), sequanceName);
 
@@ -672,7 +672,7 @@ namespace VELMETO
         {
             GeneralCodes ret = GeneralCodes.Error;
             // The database button does nothing if the source value is already 1.
-            if ((int)_DataSet == 1)
+            if ((int)_DataSet == (int)DataSource.Database)
             {
                 return;
             }
@@ -706,7 +706,7 @@ namespace VELMETO
             GeneralCodes ret = GeneralCodes.Error;
             // The device button does nothing if the source value is already 2, which is the device
             // source.
-            if ((int)_DataSet == 2)
+            if ((int)_DataSet == (int)DataSource.Device)
             {
                 return;
             }
@@ -1907,7 +1907,7 @@ namespace VELMETO
                                     // The data source value is stored as a double and cast to int
                                     // wherever it is compared. The value 2 selects the device.
                                     _DataSet = Convert.ToDouble(vntVar, this._AlwaysView.CurrentFrameCulture);
-                                    if ((int)_DataSet == 2)
+                                    if ((int)_DataSet == (int)DataSource.Device)
                                     {
                                         this.dtgHeaderBar1.CheckDevice = true;
                                         this.dtgHeaderBar1.CheckDataBase = false;
@@ -2175,7 +2175,7 @@ namespace VELMETO
                 // this call having run first.
                 this._AppManager = clsAppletItemManager;
                 this._SvItems = new DRAVEVIO.DTM500.Library.DTGSVItems(clsAppletItemManager, lViewHandle);
-                this.dtgCtrlItemHandler1.Register(clsAppletItemManager, (DRAVEVIO.DTM500.Library.IResource)this);
+                this.dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
                 this._Dlg = this._SvItems.Dialog;
                 // Only the FDT items, the user level and the current source are required; a
                 // failure with any of these aborts the setup. The other registrations only log a

@@ -834,13 +834,11 @@ namespace VELMETO
         /// <param name="strData"></param>
         private string StripASCIIZeros(string strData)
         {
-            var data = string.Empty;
             try
             {
                 // Only NUL characters are removed here. Spaces are left for the trimmed comparison
                 // in the caller.
-                data = strData.Trim('\0');
-                return data;
+                return strData.Trim('\0');
             }
             catch (NullReferenceException ex)
             {
@@ -2928,8 +2926,7 @@ namespace VELMETO
 
         Object IAlwaysView.LoadResIcon(string resourceid)
         {
-            Object obj= _ResourseServer.GetIconFromFile(resourceid, Constants.ResourceNameSpace);
-            return obj;
+            return _ResourseServer.GetIconFromFile(resourceid, Constants.ResourceNameSpace);
         }
 
         Object IAlwaysView.LoadResImage(string resourceid)
@@ -2969,8 +2966,7 @@ namespace VELMETO
             // file.
             if (res != null && res.Equals(strResourcename))
             {
-                string str= LoadResString(strResourcename);
-                return str;
+                return LoadResString(strResourcename);
             }
             if (res == null)
             {

@@ -2634,8 +2634,7 @@ namespace VELMETO
                 _FDTManagerRef = dtm as IFDTManagerCallback;
                 bool bReturn = false;
                 
-                IDTMStartAlwaysCallback alwaysview = _FDTManagerRef.FetchStartAlwaysView();
-                _AlwaysView = (IAlwaysView)alwaysview;
+                _AlwaysView = (IAlwaysView)_FDTManagerRef.FetchStartAlwaysView();
                 _IView = this;
                 bReturn = _FDTManagerRef.InvokeSVAppletRegisterView(ref _IView, invokeId, functionCall);
                 if (bReturn == false)
@@ -2646,9 +2645,7 @@ namespace VELMETO
                 _AppManager = _FDTManagerRef.FetchAppletItemmanager();
                 // fncStartFormbyRef is expected to call back into SetAppletItemManagRef, which
                 // fills _SvItems and _Dlg before they are copied into DTMHelper below.
-                GeneralCodes Result = _AppManager.fncStartFormbyRef(ref _IView, "VELMETO.Parameterize");
-                
-                if (Result != GeneralCodes.OK)
+                if (_AppManager.fncStartFormbyRef(ref _IView, "VELMETO.Parameterize") != GeneralCodes.OK)
                 {
                     return false;
                 }

@@ -46,8 +46,7 @@ namespace VELMETO
             // selects an attribute or the node itself finds nothing on a leaf.
             if (true == node.HasChildNodes)
             {
-                XmlNode n = node.SelectSingleNode(strNodeNamePath);
-                return n;
+                return node.SelectSingleNode(strNodeNamePath);
             }
 
             return null;
@@ -95,17 +94,14 @@ namespace VELMETO
             int uiNodeCount = 0;
 
             // This first count only decides between null and an array; GetChildNodes counts again
-            // and allocates its own array, so the array made on 103 is replaced.
+            // and allocates its own array.
             uiNodeCount = GetCountForChildNodes(node.ChildNodes, strNodeName);
             if (0 == uiNodeCount)
             {
                 return null;
             }
 
-            XmlNode[] nodes = new XmlNode[uiNodeCount];
-            nodes = GetChildNodes(node.ChildNodes, strNodeName);
-
-            return nodes;
+            return GetChildNodes(node.ChildNodes, strNodeName);
         }
 
         /// <summary>

@@ -379,7 +379,7 @@ namespace VELMETO
                         false, DTGSVItemType.SourceOnly) != null)
                         {
                             _SVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT",
-                                                  MaxLimitStream(intInstrumentType, intChemicalUnits,
+                                                  GetOutputScaleHighLimit(intInstrumentType, intChemicalUnits,
                                                                  intMeasurementUnits));
                             _SVItems.UnRegister(_SVItems.GetItemByName("OUT_SCALE_HIGH_LIMIT"));
                         }
@@ -390,7 +390,7 @@ namespace VELMETO
                             // measurement unit 0 gives 5 and 10.
                             _SVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT_DOUBLE",
                                                   2.0*
-                                                  MaxLimitStream(intInstrumentType, intChemicalUnits,
+                                                  GetOutputScaleHighLimit(intInstrumentType, intChemicalUnits,
                                                                  intMeasurementUnits));
                             _SVItems.UnRegister(_SVItems.GetItemByName("OUT_SCALE_HIGH_LIMIT_DOUBLE"));
                         }
@@ -477,13 +477,13 @@ namespace VELMETO
         /// Upper output scale limit for a chemical unit, in the device's base units. Measurement
         /// units 0 and 1 divide the limit by 1000, except for chemical units 18 and 19.
         /// </summary>
-        private double MaxLimitStream(int InstrumentType, int ChemicalUnit, int MeasurementUnit)
+        private double GetOutputScaleHighLimit(int InstrumentType, int ChemicalUnit, int MeasurementUnit)
         {
             double _OutScaleHigh = 0;
-            bool IsKhz = true;
+            bool scaleByThousand = true;
             // Instrument types in the shared list ignore the chemical unit. For example, 1000000
             // becomes 1000 for measurement unit 0.
-            if (Constants.InstrumentType.Contains(InstrumentType))
+            if (Constants.IseInstrumentTypes.Contains(InstrumentType))
             {
                 _OutScaleHigh = 1000000;
             }
@@ -567,7 +567,7 @@ namespace VELMETO
                         {
                             // These units are not scaled by 1000. A value of 500 stays 500 for
                             // every measurement unit.
-                            IsKhz = false;    
+                            scaleByThousand = false;    
                             _OutScaleHigh = 500;
                         }
                         break;
@@ -584,7 +584,7 @@ namespace VELMETO
             // measurement unit 2 it stays at 4200.
             if (MeasurementUnit==0 || MeasurementUnit==1)
             {
-                if (IsKhz)
+                if (scaleByThousand)
                 {
                     _OutScaleHigh = _OutScaleHigh/1000;
                 }
@@ -819,11 +819,11 @@ namespace VELMETO
                 DebugTrace.LogError("SequenceManager", "No Sequence is Registered");
                 return;
             }
-            foreach (var VARIABLE in seqList)
+            foreach (var sequence in seqList)
             {
                 // All sequences share one handler. The handler works on _currentSequence rather
                 // than the sender.
-                VARIABLE.SequenceStateChanged += seq_SequenceStateChanged;
+                sequence.SequenceStateChanged += seq_SequenceStateChanged;
             }
         }
 
@@ -2945,7 +2945,7 @@ namespace VELMETO
             }
             // For instruments in the shared list, calibration state 3 keeps its own text. For all
             // others it is shown with the state 4 text.
-            if (Constants.InstrumentType.Contains(Convert.ToInt16(_SVItems.GetItemCurrentValue("INSTRUMENT_TYPE"), _CurrentFrameCulture.NumberFormat)))
+            if (Constants.IseInstrumentTypes.Contains(Convert.ToInt16(_SVItems.GetItemCurrentValue("INSTRUMENT_TYPE"), _CurrentFrameCulture.NumberFormat)))
             {
                 if (String.Equals(strResourcename, "ENUM_CALIBRATION_STATE_3"))
                 {

@@ -116,7 +116,7 @@ namespace VELMETO
         /// <summary>
         /// Field to hold the old schedule date time value.
         /// </summary>
-        int OldTemp = 0;
+        int OldScheduleSeconds = 0;
 
         /// <summary>
         /// Field for Exposed Global Methods
@@ -126,7 +126,7 @@ namespace VELMETO
         /// <summary>
         /// Field to hold the old calibration state.
         /// </summary>
-        private int OldTemp1 = -1;                    // PRQA S 1960 # named according to normal programming standards
+        private int OldCalibrationState = -1;                    // PRQA S 1960 # named according to normal programming standards
         private String Olddate = "";                  // PRQA S 4115, 4444, 1960
         private String OldTime = "";                  // PRQA S 4115, 4444, 1960
         private int TempUnits = 0;                  // PRQA S 4115, 4444, 1960
@@ -842,15 +842,15 @@ namespace VELMETO
                         // Ticks are 100 ns units, so dividing by 10,000,000 gives whole seconds.
                         // The division is on long values and truncates before the result is
                         // widened to double.
-                        double str = dtm.Ticks / 10000000;
+                        double scheduleSecondsFromTime = dtm.Ticks / 10000000;
                         // The same seconds scale is applied to the reference date, so the
                         // difference below is the schedule time in seconds since START_DATE. For
                         // example, one day after START_DATE gives 86,400.
-                        double str1 = Constants.START_DATE.Ticks / 10000000;
+                        double startSecondsForTime = Constants.START_DATE.Ticks / 10000000;
                         // The cast to int keeps the seconds count within Int32. Writing DATETIME
                         // raises its own notification, which the DATETIME case stops through
-                        // OldTemp.
-                        this._SvItems.PutItemValue("CALIBRATION_SCHEDULE_DATETIME", (int)(str - str1));
+                        // OldScheduleSeconds.
+                        this._SvItems.PutItemValue("CALIBRATION_SCHEDULE_DATETIME", (int)(scheduleSecondsFromTime - startSecondsForTime));
                         break;
                     case "CALIBRATION_SCHEDULE_DATE":
                         time = Convert.ToString(_SvItems.GetItemCurrentValue("CALIBRATION_SCHEDULE_TIME"), _AlwaysView.CurrentFrameCulture);
@@ -877,22 +877,22 @@ namespace VELMETO
                         }
                         date = date + " " + time;
                         DateTime dtm2 = DateTime.ParseExact(date, "dd/MM/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
-                        double str2 = dtm2.Ticks / 10000000;
-                        double str3 = Constants.START_DATE.Ticks / 10000000;
-                        this._SvItems.PutItemValue("CALIBRATION_SCHEDULE_DATETIME", (int)(str2 - str3));
+                        double scheduleSecondsFromDate = dtm2.Ticks / 10000000;
+                        double startSecondsForDate = Constants.START_DATE.Ticks / 10000000;
+                        this._SvItems.PutItemValue("CALIBRATION_SCHEDULE_DATETIME", (int)(scheduleSecondsFromDate - startSecondsForDate));
                         break;
                     case "CALIBRATION_SCHEDULE_DATETIME":
-                        int Temp = Convert.ToInt32(currentValue, System.Globalization.CultureInfo.CurrentCulture.NumberFormat);
-                        // OldTemp starts at zero, so a DATETIME of exactly zero (START_DATE
+                        int scheduleSeconds = Convert.ToInt32(currentValue, System.Globalization.CultureInfo.CurrentCulture.NumberFormat);
+                        // OldScheduleSeconds starts at zero, so a DATETIME of exactly zero (START_DATE
                         // itself) is skipped on the first notification.
-                        if (OldTemp == Temp)
+                        if (OldScheduleSeconds == scheduleSeconds)
                         {
                             break;
                         }
-                        OldTemp = Temp;
+                        OldScheduleSeconds = scheduleSeconds;
                         // This is the inverse of the DATE and TIME cases. For example, 86,400
                         // seconds becomes START_DATE plus one day.
-                        DateTime date1 = Constants.START_DATE.AddSeconds(Temp);
+                        DateTime date1 = Constants.START_DATE.AddSeconds(scheduleSeconds);
                         _SvItems.PutItemValue("CALIBRATION_SCHEDULE_DATE", date1.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
                         // No culture is given for the time here, while the date uses the invariant
                         // culture.
@@ -900,13 +900,13 @@ namespace VELMETO
                         break;
                     case "CALIBRATION_STATE":
                         int State = Convert.ToInt32(currentValue, System.Globalization.CultureInfo.CurrentCulture.NumberFormat);
-                        // OldTemp1 starts at -1, so the first state value always starts an upload.
+                        // OldCalibrationState starts at -1, so the first state value always starts an upload.
                         // After that, only changes start one.
-                        if (OldTemp1 == State)
+                        if (OldCalibrationState == State)
                         {
                             break;
                         }
-                        OldTemp1 = State;
+                        OldCalibrationState = State;
                         GeneralCodes iRet = GeneralCodes.Error;
                         iRet = this._AlwaysView.StartSequence("CALIBRATION_UPLOAD", true);
                         if (iRet != GeneralCodes.OK)

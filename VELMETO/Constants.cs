@@ -780,7 +780,7 @@ namespace VELMETO
         /// or Remove from this list, and the change is seen everywhere. The values 1, 3, 4 and 9 do
         /// not all line up with INSTRUMNETTYPE members, since 3, 4 and 9 have no name there.
         /// </summary>
-        public static readonly List<int> InstrumentType = new List<int> { 1, 3, 4, 9 };
+        public static readonly List<int> IseInstrumentTypes = new List<int> { 1, 3, 4, 9 };
 
         /// <summary>
         /// Mutable shared state that starts at 0, which matches DATEFORMATVALUE.DDMMYYYY. The value

@@ -332,9 +332,9 @@ namespace VELMETO
                     
                 }
             }
-            catch (System.NullReferenceException nullPOSObj)
+            catch (System.NullReferenceException ex)
             {
-                DebugTrace.LogError("DTM Diagnosis", nullPOSObj.Message + " \n" + nullPOSObj.StackTrace);
+                DebugTrace.LogError("DTM Diagnosis", ex.Message + " \n" + ex.StackTrace);
             }
             catch (System.InsufficientMemoryException ex)
             {
@@ -390,9 +390,9 @@ namespace VELMETO
             {
                 DebugTrace.LogError("DTM Diagnosis", objEx.Message + " \n" + objEx.StackTrace);
             }
-            catch (System.NullReferenceException nullPOSObj)
+            catch (System.NullReferenceException ex)
             {
-                DebugTrace.LogError("DTM Diagnosis", nullPOSObj.Message + " \n" + nullPOSObj.StackTrace);
+                DebugTrace.LogError("DTM Diagnosis", ex.Message + " \n" + ex.StackTrace);
             }
             catch (System.InvalidOperationException)
             {

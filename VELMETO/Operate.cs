@@ -268,13 +268,13 @@ namespace VELMETO
             try
             {
                 DTGSVItem objDtgSVItem = _SvItems.GetItemByHandle(lAppletItemHandle);
-                object objSVItem = _SvItems.GetItemCurrentValue(objDtgSVItem);
+                object currentValue = _SvItems.GetItemCurrentValue(objDtgSVItem);
                 // The item name holds the current value as a boolean, but the control is enabled
                 // from the same item read again as a ConnectState number. Only
                 // ConnectState.Connected enables the view.
                 if (objDtgSVItem.ItemName == "&&private&&Connect")
                 {
-                    _Connected = System.Convert.ToBoolean(objSVItem, _AlwaysView.CurrentFrameCulture);
+                    _Connected = System.Convert.ToBoolean(currentValue, _AlwaysView.CurrentFrameCulture);
                     ConnectState objConnectState = ConnectState.Disconnected;
                     objConnectState = (ConnectState)Convert.ToInt16(_SvItems.GetItemCurrentValue("&&private&&Connect"), _AlwaysView.CurrentFrameCulture);
                     if (objConnectState == ConnectState.Connected)
@@ -295,7 +295,7 @@ namespace VELMETO
                     case "&&private&&PreparetoReleaseComm":
                         // When the frame asks the view to release, this control closes its own
                         // ActiveX window using the invoke id saved in Init.
-                        if (System.Convert.ToBoolean(objSVItem, _AlwaysView.CurrentFrameCulture))
+                        if (System.Convert.ToBoolean(currentValue, _AlwaysView.CurrentFrameCulture))
                         {
                             _SvItems.CloseActivex(_InvokeID);
                         }
@@ -440,8 +440,8 @@ namespace VELMETO
         private void RegisterUnregisterObjects(int viewHandle)
         {
             //This appletitem is registered insde the ActiveX and used to send the invoke_id to the ActiveX
-            GeneralCodes propType = _appletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_InvokeId", false, viewHandle, ref _FDTInvokeIdHdl, 0, 0);
-            if (propType != GeneralCodes.OK)
+            GeneralCodes result = _appletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_InvokeId", false, viewHandle, ref _FDTInvokeIdHdl, 0, 0);
+            if (result != GeneralCodes.OK)
             {
                 _Dlg.DTGErrorMsg(_ComponentName, SeverityLevel.InternalError, "Registering appletitems inside ActiveX &&private_FDT&&FDT_InvokeId FAILED");
             }
@@ -452,8 +452,8 @@ namespace VELMETO
                 _appletItemManager.fncUnRegisterViewAtAppletItem(viewHandle, _FDTInvokeIdHdl, false);
             }
             //This appletitem is registered insde the ActiveX and used to send the activexviewname to the ActiveX
-            propType = _appletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&ActiveX_Viewname", false, viewHandle, ref _FDTActiveXViewNameHdl, 0, 0);
-            if (propType != GeneralCodes.OK)
+            result = _appletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&ActiveX_Viewname", false, viewHandle, ref _FDTActiveXViewNameHdl, 0, 0);
+            if (result != GeneralCodes.OK)
             {
                 _Dlg.DTGErrorMsg(_ComponentName, SeverityLevel.InternalError, "Registering appletitems inside ActiveX &&private_FDT&&ActiveX_Viewname FAILED");
             }
@@ -464,8 +464,8 @@ namespace VELMETO
                 _appletItemManager.fncUnRegisterViewAtAppletItem(viewHandle, _FDTActiveXViewNameHdl, false);
             }
             //This appletitem is registered insde the ActiveX and used to send the nputstring_param to the ActiveX
-            propType = _appletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_Operation", false, viewHandle, ref _FDTOperationHdl, 0, 0);
-            if (propType != GeneralCodes.OK)
+            result = _appletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_Operation", false, viewHandle, ref _FDTOperationHdl, 0, 0);
+            if (result != GeneralCodes.OK)
             {
                 _Dlg.DTGErrorMsg(_ComponentName, SeverityLevel.InternalError, "Registering appletitems inside ActiveX &&private_FDT&&FDT_Operation FAILED");
                 return;
@@ -635,9 +635,9 @@ namespace VELMETO
                 //Registering view with AppletItemManager
                 _appletItemManager = _FDTManagerRef.FetchAppletItemmanager();
                 this.dtgCtrlItemHandler1.Register(_appletItemManager, this);
-                GeneralCodes propType = GeneralCodes.OK;
-                propType = _appletItemManager.fncStartFormbyRef(ref _IView, "VELMETO.Operate");
-                if (propType != GeneralCodes.OK)
+                GeneralCodes result = GeneralCodes.OK;
+                result = _appletItemManager.fncStartFormbyRef(ref _IView, "VELMETO.Operate");
+                if (result != GeneralCodes.OK)
                 {
                     return false; //Coldstart failed
                 }
@@ -743,18 +743,18 @@ namespace VELMETO
         /// </summary>
         private void dTMAboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            GeneralCodes propType = _appletItemManager.fncPutStringValue(_FDTInvokeIdHdl, _InvokeID);
-            if (propType != GeneralCodes.OK)
+            GeneralCodes result = _appletItemManager.fncPutStringValue(_FDTInvokeIdHdl, _InvokeID);
+            if (result != GeneralCodes.OK)
             {
                 _Dlg.DTGErrorMsg(this.Name, SeverityLevel.Error, _AlwaysView.LoadResString("FDTInvokeIdHdl_FAILED"));
             }
-            propType = _appletItemManager.fncPutStringValue(_FDTActiveXViewNameHdl, "DRAVEVIO.DTM500.Library.DTGAbout");
-            if (propType != GeneralCodes.OK)
+            result = _appletItemManager.fncPutStringValue(_FDTActiveXViewNameHdl, "DRAVEVIO.DTM500.Library.DTGAbout");
+            if (result != GeneralCodes.OK)
             {
                 _Dlg.DTGErrorMsg(this.Name, SeverityLevel.Error, _AlwaysView.LoadResString("FDTActiveXViewNameHdl_FAILED"));
             }
-            propType = _appletItemManager.fncPutStringValue(_FDTOperationHdl, "IFdtActiveX::OpenActiveXControlRequest");
-            if (propType != GeneralCodes.OK)
+            result = _appletItemManager.fncPutStringValue(_FDTOperationHdl, "IFdtActiveX::OpenActiveXControlRequest");
+            if (result != GeneralCodes.OK)
             {
                 _Dlg.DTGErrorMsg(this.Name, SeverityLevel.Error, _AlwaysView.LoadResString("FDTOperationHdl_FAILED"));
             }
@@ -1083,7 +1083,7 @@ namespace VELMETO
                     case "DTM_OPA_CURRENTREADINGS":
                         {
                             SelectNode(_AlwaysView.LoadResString("DTM_OPA_CURRENTREADINGS"));
-                            ShowCurrentOutputs();
+                            ShowCurrentReadings();
                         }
                         break;
                     case "DTM_OPA_TREND":
@@ -1155,7 +1155,7 @@ namespace VELMETO
         /// <summary>
         /// Resources are applied again on every display so the text follows the current culture.
         /// </summary>
-        private void ShowCurrentOutputs()
+        private void ShowCurrentReadings()
         {
             this.pnlMain.AutoScrollPosition = new Point(0, 0);
             operateTrend1.Visible = false;

@@ -134,10 +134,10 @@ namespace VELMETO
             if (objIAlwaysView != null)
             {
                 _AlwaysView = objIAlwaysView;
-                string tagName = _AlwaysView.LoadResString("OPERT_CURRDNG_STREAM");
-                grpStream1.Text = tagName + _AlwaysView.LoadResString("White_Space") + 1;
-                grpStream2.Text = tagName + _AlwaysView.LoadResString("White_Space") + 2;
-                grpStream3.Text = tagName + _AlwaysView.LoadResString("White_Space") + 3;
+                string streamCaption = _AlwaysView.LoadResString("OPERT_CURRDNG_STREAM");
+                grpStream1.Text = streamCaption + _AlwaysView.LoadResString("White_Space") + 1;
+                grpStream2.Text = streamCaption + _AlwaysView.LoadResString("White_Space") + 2;
+                grpStream3.Text = streamCaption + _AlwaysView.LoadResString("White_Space") + 3;
                 ShowReadings();
             }
         }

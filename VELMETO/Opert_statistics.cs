@@ -125,15 +125,15 @@ namespace VELMETO
                         break;
                     case "AZ_STATISTICS_TIME":
                         // The raw value is a count of seconds, not an index; it is passed on
-                        // unchanged to GetResetTime.
+                        // unchanged to WriteResetTime.
                         intIndex = Convert.ToInt32(_DtgItems.GetItemCurrentValue("AZ_STATISTICS_TIME"), _AlwaysView.CurrentFrameCulture);
                         if (this.InvokeRequired)
                         {
-                            this.BeginInvoke((MethodInvoker)(() => GetResetTime(intIndex)));
+                            this.BeginInvoke((MethodInvoker)(() => WriteResetTime(intIndex)));
                         }
                         else
                         {
-                            GetResetTime(intIndex);
+                            WriteResetTime(intIndex);
                         }
                         break;                        
                     default:
@@ -151,7 +151,7 @@ namespace VELMETO
             return ViewResult.Success;
         }
 
-        private void GetResetTime(int intIndex)
+        private void WriteResetTime(int intIndex)
         {
             // The device reports the reset time as a count of seconds after Constants.START_DATE;
             // for example 86400 gives exactly one day after that date. A value large enough to
@@ -214,16 +214,16 @@ namespace VELMETO
             if (objIAlwaysView != null)
             {
                 _AlwaysView = objIAlwaysView;
-                string tagName = _AlwaysView.LoadResString("OPERT_CURRDNG_STREAM");
+                string streamCaption = _AlwaysView.LoadResString("OPERT_CURRDNG_STREAM");
                 // Captions read as the stream label, the localised white space, then the stream
                 // number, giving for example the label followed by a space and 1.
-                grpStream1.Text = tagName + _AlwaysView.LoadResString("White_Space") + 1;
-                grpStream2.Text = tagName + _AlwaysView.LoadResString("White_Space") + 2;
-                grpStream3.Text = tagName + _AlwaysView.LoadResString("White_Space") + 3;
-                tagName = _AlwaysView.LoadResString("TURBIDITY_STREAM");
-                grpStream4.Text = tagName + _AlwaysView.LoadResString("White_Space") + 1;
-                grpStream5.Text = tagName + _AlwaysView.LoadResString("White_Space") + 2;
-                grpStream6.Text = tagName + _AlwaysView.LoadResString("White_Space") + 3;                
+                grpStream1.Text = streamCaption + _AlwaysView.LoadResString("White_Space") + 1;
+                grpStream2.Text = streamCaption + _AlwaysView.LoadResString("White_Space") + 2;
+                grpStream3.Text = streamCaption + _AlwaysView.LoadResString("White_Space") + 3;
+                streamCaption = _AlwaysView.LoadResString("TURBIDITY_STREAM");
+                grpStream4.Text = streamCaption + _AlwaysView.LoadResString("White_Space") + 1;
+                grpStream5.Text = streamCaption + _AlwaysView.LoadResString("White_Space") + 2;
+                grpStream6.Text = streamCaption + _AlwaysView.LoadResString("White_Space") + 3;                
             }
         }
 

@@ -1584,7 +1584,7 @@ namespace VELMETO
                             if (string.CompareOrdinal(Node.Text, _AlwaysView.LoadResString("PRM_LOGING_RECORDING")) == 0)
                             {
                                 int instType = Convert.ToInt32(_SvItems.GetItemCurrentValue("INSTRUMENT_TYPE"), _AlwaysView.CurrentFrameCulture);
-                                if (Constants.InstrumentType.Contains(instType))
+                                if (Constants.IseInstrumentTypes.Contains(instType))
                                 {
                                     Node.Visible = true;
                                 }
@@ -1609,7 +1609,7 @@ namespace VELMETO
                                     if (string.CompareOrdinal(node.Text, _AlwaysView.LoadResString("CLEAN")) == 0)
                                     {
                                         int instType = Convert.ToInt32(_SvItems.GetItemCurrentValue("INSTRUMENT_TYPE"), _AlwaysView.CurrentFrameCulture);
-                                        if (Constants.InstrumentType.Contains(instType))
+                                        if (Constants.IseInstrumentTypes.Contains(instType))
                                         {
                                             node.Visible = false;
                                         }
@@ -1622,7 +1622,7 @@ namespace VELMETO
                                     if (string.CompareOrdinal(node.Text, _AlwaysView.LoadResString("ECONOMY_MODE")) == 0)
                                     {
                                         int instType = Convert.ToInt32(_SvItems.GetItemCurrentValue("INSTRUMENT_TYPE"), _AlwaysView.CurrentFrameCulture);
-                                        if (Constants.InstrumentType.Contains(instType))
+                                        if (Constants.IseInstrumentTypes.Contains(instType))
                                         {
                                             node.Visible = true;
                                         }
@@ -1853,12 +1853,12 @@ namespace VELMETO
 
                     if (svItem.ItemName == "&&private&&Connect")
                     {
-                        ConnectState prevConnectState = ConnectState.Offline;
+                        ConnectState connectState = ConnectState.Offline;
 
                         // The connect value is read again by name rather than taken from vntVar;
                         // both come from the same item.
-                        prevConnectState = (ConnectState)Convert.ToInt16(this._SvItems.GetItemCurrentValue("&&private&&Connect"), _AlwaysView.CurrentFrameCulture);
-                        if (prevConnectState == ConnectState.Online)
+                        connectState = (ConnectState)Convert.ToInt16(this._SvItems.GetItemCurrentValue("&&private&&Connect"), _AlwaysView.CurrentFrameCulture);
+                        if (connectState == ConnectState.Online)
                         {
                             // During release, going online switches the source to the device,
                             // commits and downloads, and returns before the switch below runs.
@@ -1881,7 +1881,7 @@ namespace VELMETO
                             }
                             this.dtgHeaderBar1.EnableFromDeviceButton = true;
                         }
-                        else if (prevConnectState == ConnectState.Offline && _Release)
+                        else if (connectState == ConnectState.Offline && _Release)
                             {
                                 this._SvItems.CloseActivex(_InvokeID);
                                 return ViewResult.OK;

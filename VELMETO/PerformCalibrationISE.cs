@@ -106,7 +106,7 @@ namespace VELMETO
         /// </summary>
         void GUIOperation(int intinstrumentType)
         {
-            if(Constants.InstrumentType.Contains(intinstrumentType))
+            if(Constants.IseInstrumentTypes.Contains(intinstrumentType))
             {
                 txtColoropticlow.CaptionLabel = _IAlwaysView.LoadResString("MV_LOW");
                 txtColoroptichigh.CaptionLabel = _IAlwaysView.LoadResString("MV_HIGH");

@@ -11,7 +11,7 @@ namespace VELMETO
 	{
 
         //Disables AlarmConfiguration depending on number of input streams
-        private void EnableCurrentOutputs(int Nostreams)
+        private void LimitSourcesToStreams(int Nostreams)
         {
 
             // One limit array is built and the same array is written to all six relay source

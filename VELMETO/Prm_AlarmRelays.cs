@@ -176,10 +176,10 @@ namespace VELMETO
             {
               // The lambda captures the local intIndex, so the queued call sees the stream count
               // read just above, even though it runs after this method has returned.
-              this.BeginInvoke(new MethodInvoker(() => EnableCurrentOutputs(intIndex)));
+              this.BeginInvoke(new MethodInvoker(() => LimitSourcesToStreams(intIndex)));
             }
             else
-              this.EnableCurrentOutputs(intIndex);
+              this.LimitSourcesToStreams(intIndex);
             break;
 
           // A source change reevaluates both the general fields and the limit fields of its relay.

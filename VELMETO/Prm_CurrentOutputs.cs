@@ -176,7 +176,7 @@ namespace VELMETO
                         {
                             // Re-reads the current value instead of using the notified one.
                             // Convert.ToInt32 turns a null value into 0, which falls outside cases
-                            // 1 to 6 in EnableCurrentOutputs.
+                            // 1 to 6 in LimitSourcesToStreams.
                             intIndex = System.Convert.ToInt32(_DtgItems.GetItemCurrentValue(Constants.SVD_NO_STREAMS), _AlwaysView.CurrentFrameCulture);
                             // When the notification arrives off the control's thread, the work is
                             // queued onto the thread that created the control. BeginInvoke returns
@@ -189,12 +189,12 @@ namespace VELMETO
                                     // intIndex is captured by the delegate. It is not assigned
                                     // again in this case, so the queued call sees the value read
                                     // above.
-                                    EnableCurrentOutputs(intIndex);
+                                    LimitSourcesToStreams(intIndex);
                                 };
                                 this.BeginInvoke(mi);
                             }
                             else
-                                this.EnableCurrentOutputs(intIndex);
+                                this.LimitSourcesToStreams(intIndex);
                         }
                         break;
 
@@ -522,7 +522,7 @@ namespace VELMETO
 
         /// <summary>
         /// Builds the item collection for this view and registers every item that NotifyChanged and
-        /// EnableCurrentOutputs use. This must run before any notification arrives, because
+        /// LimitSourcesToStreams use. This must run before any notification arrives, because
         /// NotifyChanged uses _DtgItems without a null check. Each failed registration is only
         /// logged and the next one is still attempted. An item that fails to register stays silent
         /// and its fields keep their current state.
@@ -712,7 +712,7 @@ namespace VELMETO
         /// based on the number of streams mentioned in the System configuration.
         /// </summary>
         /// <param name="Nostreams"> Number of streams</param>
-        private void EnableCurrentOutputs(int Nostreams)
+        private void LimitSourcesToStreams(int Nostreams)
         {
             // Seven entries, with entry 0 unused, so entries 1 to 6 line up with the labelled
             // source positions. The array starts filled with 255. Any count outside 1 to 6,

@@ -146,11 +146,11 @@ namespace VELMETO
                         // the queued call runs.
                         if (this.InvokeRequired)
                         {
-                            MethodInvoker Istreams = () =>
+                            MethodInvoker updateLayout = () =>
                             {
                                 MakeVisibleofcontrols(intIndex);
                             };
-                            this.BeginInvoke(Istreams);
+                            this.BeginInvoke(updateLayout);
                         }
                         else
                         {
@@ -162,11 +162,11 @@ namespace VELMETO
                          _IAlwaysView.CurrentFrameCulture);
                         if (this.InvokeRequired)
                         {
-                            MethodInvoker Istreams = () =>
+                            MethodInvoker updateLayout = () =>
                             {
                                 SetStreams(intIndex);
                             };
-                            this.BeginInvoke(Istreams);
+                            this.BeginInvoke(updateLayout);
                         }
                         else
                         {
@@ -266,7 +266,7 @@ namespace VELMETO
             // Types in Constants.InstrumentType get the compact layout: cuvette, reagent 3,
             // calibration, LED current and current step are hidden, and the dilution group is
             // dropped. Every position is derived from another control's bounds plus a 6 px gap.
-            if (Constants.InstrumentType.Contains(intinstrumentType))
+            if (Constants.IseInstrumentTypes.Contains(intinstrumentType))
             {
                 this.dtgLTUCuvette.Visible = false;
                 this.txtReagent3.Visible = false;

@@ -143,7 +143,7 @@ namespace VELMETO
                         // For instrument types in this list the group is cut off just past the tag
                         // field, which clips the dilution-ratio combo out of view. Otherwise the
                         // group stretches to include the combo.
-                        if(Constants.InstrumentType.Contains (Constants.intInstrumentType))
+                        if(Constants.IseInstrumentTypes.Contains (Constants.intInstrumentType))
                         {
                             // Width is the right edge of the tag field plus a 6 px margin. With
                             // the designer values this is 5 + 280 + 6 = 291. Height stays at the
@@ -165,7 +165,7 @@ namespace VELMETO
                         grpStream2.Visible = true;
                         grpStream3.Visible = false;
 
-                        if(Constants.InstrumentType.Contains (Constants.intInstrumentType))
+                        if(Constants.IseInstrumentTypes.Contains (Constants.intInstrumentType))
                         {
                             grpStream1.Size = new Size(txtTag1.Location.X + txtTag1.Width + 6, 48);
                             grpStream2.Size = new Size(txtTag2.Location.X + txtTag2.Width + 6, 48);
@@ -183,7 +183,7 @@ namespace VELMETO
                         grpStream2.Visible = true;
                         grpStream3.Visible = true;
 
-                        if(Constants.InstrumentType.Contains (Constants.intInstrumentType))
+                        if(Constants.IseInstrumentTypes.Contains (Constants.intInstrumentType))
                         {
                             grpStream1.Size = new Size(txtTag1.Location.X + txtTag1.Width + 6, 48);
                             grpStream2.Size = new Size(txtTag2.Location.X + txtTag2.Width + 6, 48);

@@ -99,7 +99,7 @@ namespace Tests
         {
             var s = new Session();
             var codes = new List<int>();
-            s.View.CultureChangedEventHandler += (o, e) => codes.Add(e.GetValue);
+            s.View.CultureChangedEventHandler += (o, e) => codes.Add(e.Value);
             s.Dtm.CountryCode = 1031;
             Assert.Equal(new[] { 1031 }, codes);
             Assert.Equal("de-DE", s.View.CurrentFrameCulture.Name);

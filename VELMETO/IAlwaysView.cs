@@ -70,7 +70,7 @@ namespace VELMETO
         CultureInfo CurrentFrameCulture { get;}
 
         /// <summary>
-        /// Listeners receive the new culture as the integer in CustomEventArgs.GetValue.
+        /// Listeners receive the new culture as the integer in CustomEventArgs.Value.
         /// </summary>
         event System.EventHandler<CustomEventArgs> CultureChangedEventHandler;		
 
@@ -87,7 +87,7 @@ namespace VELMETO
     public abstract class CustomEventArgs : EventArgs
     {
         private int intValue;
-        public int GetValue
+        public int Value
         {
             get { return intValue; }
             set { intValue = value; }

@@ -1350,8 +1350,8 @@ namespace VELMETO
                     return true;
                 }
                 bool fetchonlineValues;
-                // Online reads take the source value. Manual adjustment reads take the shadow
-                // value. Any other type reads the source and leaves the item list type unchanged.
+                // Online reads take the shadow (device) value. Manual adjustment and any other
+                // type read the source value; any other type leaves the item list type unchanged.
                 switch (Type)
                 {
                     case SingleDataAccessType.OnlineValue:
@@ -1374,7 +1374,7 @@ namespace VELMETO
                 _arrs_DatasetItem = Dataset;
                 var passfail = true;
 
-                // Registered with group 0x24, the same value NotifyChanged tests, and left
+                // Registered with group SVDGROUP_SINGLEDATAACCESS, which NotifyChanged tests, and left
                 // registered after the read. Later changes to these items therefore reach the
                 // frame as item list changes.
                 FetchDatasetforDiagnosisComparison(DataTypeId.INT, "DEVICE_MAN_ID", ref passfail, ref count, fetchonlineValues, Constants.SVDGROUP_SINGLEDATAACCESS);

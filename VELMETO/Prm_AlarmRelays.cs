@@ -251,7 +251,7 @@ namespace VELMETO
     {
       // Both values are read fresh from the item set rather than from the notification. This way
       // the rule always sees the current pair even when only one of them changed.
-      int AlarmSD = Convert.ToInt32(_DtgItems.GetItemCurrentValue(
+      int AlarmSF = Convert.ToInt32(_DtgItems.GetItemCurrentValue(
         "ALARM_RELAY_6_SOUR"), _AlwaysView.CurrentFrameCulture);
       int AlarmType = Convert.ToInt32(_DtgItems.GetItemCurrentValue(
         "ALARM_RELAY_6_TYPE"), _AlwaysView.CurrentFrameCulture);
@@ -261,7 +261,7 @@ namespace VELMETO
       // twelve methods.
       if (AlarmType == 7)
         this.AlarmHys_EnableF(false, AlarmType);
-      else if ((AlarmSD == 0) || (AlarmSD == 7))
+      else if ((AlarmSF == 0) || (AlarmSF == 7))
         this.AlarmHys_EnableF(false, AlarmType);
       else
         this.AlarmHys_EnableF(true, AlarmType);
@@ -272,7 +272,7 @@ namespace VELMETO
     /// </summary>
     private void AlarmF()
     {
-      int AlarmSD = Convert.ToInt32(_DtgItems.GetItemCurrentValue(
+      int AlarmSF = Convert.ToInt32(_DtgItems.GetItemCurrentValue(
         "ALARM_RELAY_6_SOUR"), _AlwaysView.CurrentFrameCulture);
       int AlarmType = Convert.ToInt32(_DtgItems.GetItemCurrentValue(
         "ALARM_RELAY_6_TYPE"), _AlwaysView.CurrentFrameCulture);
@@ -280,7 +280,7 @@ namespace VELMETO
       // other source turns the general fields on and then applies the type-7 rule to the limit
       // fields. For example, source 3 with type 7 gives an active relay whose trip, hysteresis and
       // time-hysteresis fields are off.
-      if (AlarmSD == 7 || AlarmSD == 0)
+      if (AlarmSF == 7 || AlarmSF == 0)
       {
         // The relay fields are switched before the limit fields here, but after them in the other
         // branch. The two calls touch different controls, so their order does not change the

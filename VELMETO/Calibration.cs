@@ -1591,7 +1591,7 @@ namespace VELMETO
                 }
                 else if (PageName == _AlwaysView.LoadResString("PERFORMCALIBRATION"))
                 {
-                    ShowOthers();
+                    ShowPerformCalibration();
                     SelectNode(_AlwaysView.LoadResString("PERFORMCALIBRATION"));
                 }
                 radTreeView1.InvalidateLayout();
@@ -1616,7 +1616,7 @@ namespace VELMETO
         /// <summary>
         /// Shows the perform calibration page.
         /// </summary>
-        private void ShowOthers()
+        private void ShowPerformCalibration()
         {
             pnlMain.AutoScrollPosition = new Point(0, 0);
             this.grpCalibrationSetup.Visible = false;

@@ -170,16 +170,9 @@ namespace VELMETO
               "NO_STREAMS"), _AlwaysView.CurrentFrameCulture);
 
             // Change notifications may arrive on a thread other than the one that created the
-            // control. Enabling controls from that thread is not allowed in Windows Forms, so the
-            // call is queued onto the UI thread instead.
-            if (this.InvokeRequired == true)
-            {
-              // The lambda captures the local intIndex, so the queued call sees the stream count
-              // read just above, even though it runs after this method has returned.
-              this.BeginInvoke(new MethodInvoker(() => LimitSourcesToStreams(intIndex)));
-            }
-            else
-              this.LimitSourcesToStreams(intIndex);
+            // control, so the call is queued onto the UI thread there. The lambda captures the
+            // local intIndex, so the queued call sees the stream count read just above.
+            this.RunOnUIThread(() => this.LimitSourcesToStreams(intIndex));
             break;
 
           // A source change reevaluates both the general fields and the limit fields of its relay.

@@ -2711,9 +2711,11 @@ namespace VELMETO
                     _SVItems.UnRegister(
                         _SVItems.GetItemByName("UP_SAMPLE_TIME"));
                 }
-                // Written without registering first. The write depends on the item already being
-                // registered elsewhere.
-                _SVItems.PutItemValue(("OUT_SCALE_1_UNITS"), 1424);
+                if (_SVItems.Register(DataTypeId.INT, "OUT_SCALE_1_UNITS", false, DTGSVItemType.SourceOnly) != null)
+                {
+                    _SVItems.PutItemValue(("OUT_SCALE_1_UNITS"), 1424);
+                    _SVItems.UnRegister(_SVItems.GetItemByName("OUT_SCALE_1_UNITS"));
+                }
                 if (_SVItems.Register(DataTypeId.FLOAT, "OUT_SCALE_1_HIGH", false, DTGSVItemType.SourceOnly) != null)
                 {
                     _SVItems.PutItemValue(("OUT_SCALE_1_HIGH"), 250.0);

@@ -631,6 +631,8 @@ namespace VELMETO
                     this.dtgCtrlItemHandler1.UnRegister();
                 }
                 _FDTManagerRef = null;
+                _AlwaysView.CultureChangedEventHandler -= new EventHandler<CustomEventArgs>(objAlwaysView_CultureChanged);
+                _AlwaysView.CultureChangedEventHandler -= new EventHandler<CustomEventArgs>(objAlwaysView_OnCultureChanged);
                 _AlwaysView = null;
                 this.dtgCtrlItemHandler1 = null;
                 _Disposed = true;
@@ -689,8 +691,12 @@ namespace VELMETO
         /// <param name="ex">NullReference Exception </param>
         private void CloseOnError(NullReferenceException ex)
         {
-            _Dlg.DTGErrorMsg(_AlwaysView.LoadResString("DTM_CALIBRATION"), SeverityLevel.Error, _AlwaysView.LoadResString("DTM_FATAL_ERROR"));
-            dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
+            // Without a dialog the view was never registered, so there is nothing to close.
+            if (_Dlg != null)
+            {
+                _Dlg.DTGErrorMsg(_AlwaysView.LoadResString("DTM_CALIBRATION"), SeverityLevel.Error, _AlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
+            }
             DebugTrace.LogError(Calibration._ComponentName, "NullReferenceException:" + ex.Message); // PRQA S 3108 #DebugMessage
             DebugTrace.LogError(Calibration._ComponentName, "Stack Trace :" + ex.StackTrace); // PRQA S 3108 #DebugMessage
         }

@@ -309,9 +309,9 @@ namespace VELMETO
                 format = @"^[0-2]?[0-9](:)[0-5]?[0-9](:)[0-5]?[0-9]$";
                 // The hour check is applied only to eight-character values, so "24:0:0" still
                 // passes here.
-                if ((strValue.Length == 8) && (int.Parse(strValue.Substring(0, 1), CultureInfo.CurrentCulture) == 2))
+                if ((strValue.Length == 8) && (strValue[0] == '2'))
                 {
-                    if (int.Parse(strValue.Substring(1, 1), CultureInfo.CurrentCulture) > 3)
+                    if (strValue[1] > '3')
                     {
                         return false;
                     }

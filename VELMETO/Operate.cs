@@ -1183,13 +1183,16 @@ namespace VELMETO
 
         /// <summary>
         /// Shows a warning, closes the ActiveX window the same way as the Close button, then logs.
-        /// The order of these steps does not depend on _Dlg being valid, because a null _Dlg throws
-        /// at the first step.
+        /// Without a dialog the view was never registered, so there is nothing to close and the
+        /// error is only logged.
         /// </summary>
         private void CloseOnError(NullReferenceException ex)
         {
-            _Dlg.DTGErrorMsg(_AlwaysView.LoadResString("DTM_OPERATE"), SeverityLevel.ShowWarning, _AlwaysView.LoadResString("DTM_FATAL_ERROR"));
-            dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
+            if (_Dlg != null)
+            {
+                _Dlg.DTGErrorMsg(_AlwaysView.LoadResString("DTM_OPERATE"), SeverityLevel.ShowWarning, _AlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
+            }
             DebugTrace.LogError(_ComponentName, "NullReferenceException:" + ex.Message);
             DebugTrace.LogError(_ComponentName, "Stack Trace :" + ex.StackTrace);
         }

@@ -386,7 +386,7 @@ namespace VELMETO
 
             string strVar = string.Empty;
             this._AppManager.fncGetStringValue(intSampleRate, ref strVar);
-            int Hours, Minutes, Seconds;
+            int Hours, Minutes, Seconds, hourPart, minutePart, secondPart;
 
             // Only the text before the first null character counts. An empty string, or one that
             // starts with a null, leaves SAMPLE_RATE unchanged.
@@ -397,19 +397,20 @@ namespace VELMETO
             {
                 string strTemp = strVar.Split('\0')[0];
 
-                // Only a value with exactly three colon-separated parts is converted; any other
-                // shape is silently skipped.
-                if (strTemp.Split(':').Length == 3)
+                // Only a value with exactly three colon-separated parts, each an integer in the
+                // frame culture, is converted; any other shape is silently skipped.
+                if (strTemp.Split(':').Length == 3
+                    && Int32.TryParse(strTemp.Split(':')[0], NumberStyles.Integer, _AlwaysView.CurrentFrameCulture, out hourPart)
+                    && Int32.TryParse(strTemp.Split(':')[1], NumberStyles.Integer, _AlwaysView.CurrentFrameCulture, out minutePart)
+                    && Int32.TryParse(strTemp.Split(':')[2], NumberStyles.Integer, _AlwaysView.CurrentFrameCulture, out secondPart))
                 {
 
                     // Hours, Minutes and Seconds each hold a running total in seconds, not a
                     // single part. For "01:30:15", Hours is 3600, Minutes is 5400 and Seconds is
                     // 5415.
-                    Hours = (Int32.Parse((strTemp.Split(':')[0]), _AlwaysView.CurrentFrameCulture)) * 60 * 60;
-                    Minutes = Hours + Int32.Parse((strTemp.Split(':')[1]), _AlwaysView.CurrentFrameCulture) * 60;
-                    // A part that is not an integer in the frame culture throws a FormatException
-                    // here.
-                    Seconds = Minutes + Int32.Parse((strTemp.Split(':')[2]), _AlwaysView.CurrentFrameCulture);
+                    Hours = hourPart * 60 * 60;
+                    Minutes = Hours + minutePart * 60;
+                    Seconds = Minutes + secondPart;
 
                     // The round trip through a string gives the same whole number of seconds. The
                     // item is stored in milliseconds, so 5415 s is written as 5,415,000.
@@ -872,6 +873,7 @@ namespace VELMETO
 
                 _FDTManagerRef = null;
                 _AlwaysView.OnDownloadPut -= new EventHandler<EventArgs>(_AlwaysView_OnDownloadPut);
+                _AlwaysView.CultureChangedEventHandler -= new EventHandler<CustomEventArgs>(objAlwaysView_CultureChanged);
                 _AlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _Disposed = true;
@@ -1395,12 +1397,13 @@ namespace VELMETO
         private void CloseOnError(NullReferenceException ex)
         {
             // _AlwaysView is used here without a null check. The view is then closed through the
-            // Cancel path, which discards any edits.
+            // Cancel path, which discards any edits; without a dialog the view was never
+            // registered, so there is nothing to close.
             if (_Dlg != null)
             {
                 _Dlg.DTGErrorMsg(_AlwaysView.LoadResString("DTM_PARAMETERIZE"), SeverityLevel.Fatal, _AlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
             }
-            dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
             DebugTrace.LogError(_ComponentName, "NullReferenceException:" + ex.Message);
             DebugTrace.LogError(_ComponentName, "Stack Trace :" + ex.StackTrace);
         }

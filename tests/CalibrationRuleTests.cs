@@ -31,6 +31,9 @@ namespace Tests
             Assert.Equal(valid, DTMHelper.ValidateTime(time));
         }
 
+        [Fact]
+        public void ValidateTimeSecsRefusesLetters() => Assert.False(DTMHelper.ValidateTimeSecs("ab:cd:ef"));
+
         [Theory]
         [InlineData("29/02/2024", "23:59", "762566340")]
         public void TheScheduleDateAndTimeAreSecondsSince2000BothWays(string date, string time, string seconds)

@@ -83,6 +83,9 @@ namespace Tests
                 Buttons(c).Press(1);
                 Assert.Equal("15", c.S.Device("CALIBRATION_LIMIT"));
                 Assert.Equal(1, c.Closes);
+                Assert.True(c.S.HearsLanguage(c.View));
+                c.Close();
+                Assert.False(c.S.HearsLanguage(c.View));
             }
         }
 

@@ -34,6 +34,16 @@ namespace Tests
 
         private static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
+        private class NotTheDtm : Jigfdt.Fdt100.IDtm { }
+
+        [Fact]
+        public void AViewGivenAnObjectThatIsNotTheDtmFailsToStart()
+        {
+            foreach (Control view in new Control[] { new Operate(), new Parameterize(), new Calibration() })
+                using (view)
+                    Assert.False(((Jigfdt.Fdt100.IDtmActiveXControl)view).Init("invoke-1", view.Name, new NotTheDtm()));
+        }
+
         [Fact]
         public void OpensOnObserveAndEachNodeOpensItsPage()
         {

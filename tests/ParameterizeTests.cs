@@ -90,7 +90,9 @@ namespace Tests
             using (var p = Open())
             {
                 p.Text("ALARM_RELAY_1_LIMITS_TRIP").Type("4");
+                Assert.True(p.S.HearsLanguage(p.View));
                 p.Close();
+                Assert.False(p.S.HearsLanguage(p.View));
                 Assert.Equal(new[] { "Save the changes?", Sync }, Dlg.Asked);
                 Assert.Equal("4", p.S.Device("ALARM_RELAY_1_LIMITS_TRIP"));
                 int lines = DebugTrace.Lines.Count;
@@ -149,6 +151,9 @@ namespace Tests
                 Buttons(p).Press(3);
                 Assert.Equal("12500", p.S.Device("CURRENT_OUTPUT_1_THIGH"));
                 Assert.Equal("3600", p.S.Device("CURRENT_OUTPUT_2_TLOW"));
+                Assert.Equal("5415000", p.S.Device("SAMPLE_RATE"));
+                p.Text("SAMPLE_RATE_DISP").Type("01:3x:15");
+                Buttons(p).Press(3);
                 Assert.Equal("5415000", p.S.Device("SAMPLE_RATE"));
             }
         }

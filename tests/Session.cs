@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using DRAVEVIO.DTM500.Library;
 using VELMETO;
 
@@ -41,6 +43,9 @@ namespace Tests
             values[item] = value;
             analyzer.Write(values);
         }
+
+        /// <summary>Whether the always view still tells this view of a language change.</summary>
+        public bool HearsLanguage(object view) => ((Delegate)typeof(AlwaysView).GetField("CultureChangedEventHandler", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Always))?.GetInvocationList().Any(d => d.Target == view) == true;
 
         public bool Enabled(string menu) => Dtm.Items.Menus.Find(m => m.Name == menu).Enabled;
     }

@@ -125,11 +125,13 @@ namespace Tests
             {
                 Tree(o).ClickNode("Trend");
                 new ViewHost<Parameterize>(o.S, "Parameterize").Close();
-                o.S["STREAM_2_VALUE"] = "0.9";
-                for (var until = DateTime.Now.AddSeconds(1.2); DateTime.Now < until;) Application.DoEvents();
                 var trend = o.Get<OperateTrend>("operateTrend1");
+                var samples = Field<List<float[]>>(trend, "_samples");
+                int before = samples.Count;
+                o.S["STREAM_2_VALUE"] = "0.9";
+                for (var until = DateTime.Now.AddSeconds(2); DateTime.Now < until && samples.Count == before;) Application.DoEvents();
                 Assert.Equal(new[] { 1, 2 }, Field<List<int>>(trend, "_streams"));
-                Assert.Equal(new[] { 0.57f, 0.9f }, Field<List<float[]>>(trend, "_samples").Select(x => x[1]));
+                Assert.Equal(Enumerable.Repeat(0.57f, before).Concat(new[] { 0.9f }), samples.Select(x => x[1]));
             }
         }
 
